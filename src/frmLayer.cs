@@ -317,8 +317,8 @@ namespace OpticalSimulator
         /// elements before the form loads, and their contents outlive the dialog, including after
         /// Cancel.
         /// </summary>
-        public static int[] inDataChoice;
-        public static int[] cpaDataChoice;
+        public static int[] inDataChoice = new int[frmMain.LAYERNUM];
+        public static int[] cpaDataChoice = new int[frmMain.LAYERNUM];
         /// <summary>
         /// Used only to format the wavelength bounds shown in the labels.
         /// </summary>

@@ -665,7 +665,7 @@ namespace OpticalSimulator
         /// <param name="qecal">Data of calculated EQE      </param>
         /// <param name="expt">Data of experiment</param>
         private void ChartPlot(int ci, string[] cap, string[] splot, Color[] cl, SeriesChartType ctype, ChartDashStyle[] dstyle,
-            double[] xrange, double[] yrange, double[,] plotdata, bool brsv, double[] qecal, double[,] expt)
+            double[] xrange, double[] yrange, double[,] plotdata, bool brsv = false, double[] qecal = null, double[,] expt = null)
         {
 
             chart[ci].Series.Clear();

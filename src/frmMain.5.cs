@@ -299,8 +299,8 @@ namespace OpticalSimulator
 						"GRADED",
 						"MISC"
 					   };
-            // The path is relative to the executable's folder, not the working directory.
-            string edir = Application.StartupPath + "\\" + fn;
+            // A name without a folder is taken from the executable's folder, not the working directory.
+            string edir = System.IO.Path.Combine(Application.StartupPath, fn);
 
             //読み込んだデータを入れるバッファ
             StringBuilder buf = new StringBuilder(1024);
@@ -455,7 +455,7 @@ namespace OpticalSimulator
         {
             // Key and section names must match LoadIniFile exactly. A key with any other name is
             // not read back and takes its default.
-            string edir = Application.StartupPath + "\\" + fn;
+            string edir = System.IO.Path.Combine(Application.StartupPath, fn);
 
             IniFileHandler.WritePrivateProfileString("PATH", "Output Path", mSavePath, edir);
             IniFileHandler.WritePrivateProfileString("PATH", "Solar File", mSolarFile, edir);

@@ -268,8 +268,7 @@ namespace OpticalSimulator {
 					// The status is set to Init before loading, so handlers that test for IsMain
 					// or Main1stStart do not recalculate while values are applied.
 					eStatus = MyStatus.Init;
-					// Only the file name is passed on; the chosen folder is dropped.
-					LoadSetup(System.IO.Path.GetFileName(ofdSetup.FileName));
+					LoadSetup(ofdSetup.FileName);
 					chkLcol.Checked = false;
 				}
 			}
@@ -288,7 +287,7 @@ namespace OpticalSimulator {
 				sfdSetup.InitialDirectory = Application.StartupPath;
 
 				if(sfdSetup.ShowDialog() == DialogResult.OK) {
-					SaveIniFile(System.IO.Path.GetFileName(sfdSetup.FileName));
+					SaveIniFile(sfdSetup.FileName);
 				}
 			}
 			catch {

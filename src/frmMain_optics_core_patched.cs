@@ -775,7 +775,7 @@ namespace OpticalSimulator {
                 return false;
             }
             // Menus are re-enabled only in these states.
-            if (eStatus == MyStatus.Initializaing || eStatus == MyStatus.Main1stEnd || eStatus == MyStatus.Idle)
+            if (eStatus == MyStatus.Init || eStatus == MyStatus.Main1stEnd || eStatus == MyStatus.Idle)
             {
                 mnuSettings.Enabled = true;
                 mnuTool.Enabled = true;

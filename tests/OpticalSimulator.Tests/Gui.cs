@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using OpticalSimulator;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Drives the program's windows as a user would: starts the main form on the shipped Setup.ini,
+/// clicks its controls and closes any message box or dialog that opens, keeping its text.
+/// </summary>
+static class Gui
+{
+    public static string Dir => AppDomain.CurrentDomain.BaseDirectory;
+
+    /// <summary>Texts ("caption: message") of the windows that Answer closed, oldest first.</summary>
+    public static readonly List<string> Closed = new List<string>();
+    static Func<Form, bool> answer;
+    static Timer timer;
+
+    public static frmMain Start()
+    {
+        Directory.SetCurrentDirectory(Dir);
+        File.Copy(Path.Combine(Dir, "Setup.ini.orig"), Path.Combine(Dir, "Setup.ini"), true);
+        Closed.Clear();
+        frmMain form = new frmMain();
+        form.Show();
+        Application.DoEvents();
+        return form;
+    }
+
+    /// <summary>
+    /// From now on, each window other than the main form that opens is handed to act (which may
+    /// fill it in and press its buttons); if act returns true the window is closed, its text kept.
+    /// </summary>
+    public static void Answer(Func<Form, bool> act)
+    {
+        answer = act;
+        if (timer != null) return;
+        timer = new Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                if (f is frmMain || !f.Visible || f.Tag as string == "seen") continue;
+                f.Tag = "seen";
+                string text = f.Text + ": " + string.Join(" ", AllControls(f).OfType<Label>().Select(l => l.Text));
+                if (answer == null || answer(f))
+                {
+                    Closed.Add(text);
+                    f.Close();
+                }
+            }
+        };
+        timer.Start();
+    }
+
+    public static IEnumerable<Control> AllControls(Control c)
+    {
+        foreach (Control child in c.Controls)
+        {
+            yield return child;
+            foreach (Control d in AllControls(child)) yield return d;
+        }
+    }
+
+    public static T Get<T>(object o, string name)
+    {
+        Type t = o as Type ?? o.GetType();
+        const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+        for (; t != null; t = t.BaseType)
+        {
+            FieldInfo f = t.GetField(name, all);
+            if (f != null) return (T)f.GetValue(o is Type ? null : o);
+        }
+        throw new MissingFieldException(name);
+    }
+
+    public static void Click(object form, string button)
+    {
+        Get<Button>(form, button).PerformClick();
+        Application.DoEvents();
+    }
+
+    public static string Status(frmMain form) => Get<Label>(form, "lblRun").Text;
+}
