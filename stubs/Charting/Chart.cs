@@ -26,6 +26,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             BackColor = Color.White;
             DoubleBuffered = true;
+            // The program redraws a chart by clearing and refilling its series.
+            Series.Changed = Invalidate;
         }
 
         public void BeginInit() { }
@@ -149,6 +151,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class SeriesCollection : List<Series>
     {
+        internal Action Changed;
+
+        public new void Clear()
+        {
+            base.Clear();
+            Changed?.Invoke();
+        }
+
         public Series this[string name]
         {
             get
@@ -164,6 +174,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (Exists(x => x.Name == name)) throw new ArgumentException("A series named " + name + " already exists.");
             Series s = new Series { Name = name };
             Add(s);
+            Changed?.Invoke();
             return s;
         }
     }

@@ -27,6 +27,8 @@ static class Gui
         Directory.SetCurrentDirectory(Dir);
         File.Copy(Path.Combine(Dir, "Setup.ini.orig"), Path.Combine(Dir, "Setup.ini"), true);
         Closed.Clear();
+        // The Layer Model window keeps its CPA choices from one opening to the next.
+        Array.Clear(frmLayer.cpaDataChoice, 0, frmLayer.cpaDataChoice.Length);
         frmMain form = new frmMain();
         form.Show();
         Application.DoEvents();
@@ -83,6 +85,13 @@ static class Gui
     public static void Click(object form, string button)
     {
         Get<Button>(form, button).PerformClick();
+        Application.DoEvents();
+    }
+
+    /// <summary>A mouse click on a check box or option: it toggles and raises Click.</summary>
+    public static void UserClick(Control c)
+    {
+        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
         Application.DoEvents();
     }
 
