@@ -339,12 +339,14 @@ namespace OpticalSimulator {
 						bool bSuccess = Utility.GetGradedLine(dGX, dGY, iGP, out dGLine);
 						if (bSuccess  == false) {
 							MessageBox.Show("Graded X composition must be increase monotonically.\r\n Re-set Graded line properly.", "Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+							frG.Dispose();
 							mnuGraded.PerformClick();
 						}
 					} else {  //二次式（ガウス関数近似）
 						bool bSuccess = Utility.GetGausiann(prGausiann[0], prGausiann[1], prGausiann[2], prGausiann[3], prGausiann[4], prGausiann[5], out dGLine);
 						if (bSuccess == false) {
 							MessageBox.Show("Invalid Gaussian parameters.", "Parameter Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+							frG.Dispose();
 							mnuGraded.PerformClick();
 						}
 					}
@@ -529,7 +531,7 @@ namespace OpticalSimulator {
 			if(RatioChanging) {
 				RatioChanging = false;
 				//計算前のシミュレーションisでif
-				if(!(eStatus == MyStatus.Idle)) {
+				if(!(eStatus == MyStatus.Idle || eStatus == MyStatus.Init)) {
 					UpdateMixed(R, Rcor);
 					MainOut(out dA_multi, out dA);
 				}
@@ -546,7 +548,7 @@ namespace OpticalSimulator {
 			if(RatioChanging) {
 				RatioChanging = false;
 				//計算前のシミュレーションisでif
-				if(!(eStatus == MyStatus.Idle)) {
+				if(!(eStatus == MyStatus.Idle || eStatus == MyStatus.Init)) {
 					UpdateMixed(R, Rcor);
 					MainOut(out dA_multi, out dA);
 				}
@@ -849,7 +851,7 @@ namespace OpticalSimulator {
 
 		private void rdbIntg_Click(System.Object sender, EventArgs e)
 		{
-			if(!(eStatus == MyStatus.Idle)) {
+			if(!(eStatus == MyStatus.Idle || eStatus == MyStatus.Init)) {
 				MainOut(out dA_multi, out dA);
 			}
 		}

@@ -55,7 +55,7 @@ namespace OpticalSimulator
 				cboModel[i].SelectedIndexChanged += new EventHandler(cboModel_SelectedIndexChanged);
 				// Every cell starts as "0", so btnCreate can parse all six columns of an active
 				// row, including greyed cells the model ignores.
-				dataGridView1.Rows.Add("0", "0", "0", "0", "0", "0", "0", "0");
+				dataGridView1.Rows.Add("0", "0", "0", "0", "0", "0");
 				CellEnableByModel(i);
 			}
 			CellEnableByPeak((int)numPeakNo.Value);

@@ -61,6 +61,21 @@ static class Gui
         timer.Start();
     }
 
+    /// <summary>Types path into an open or save dialog and presses its Open or Save button.</summary>
+    public static bool ChooseFile(Form dialog, string path)
+    {
+        AllControls(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("(*.")).Text = path;
+        AllControls(dialog).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+        return false;
+    }
+
+    /// <summary>Clicks a menu item of the main form, as a user does through its menu.</summary>
+    public static void Menu(frmMain form, string item)
+    {
+        Get<ToolStripMenuItem>(form, item).PerformClick();
+        Application.DoEvents();
+    }
+
     public static IEnumerable<Control> AllControls(Control c)
     {
         foreach (Control child in c.Controls)
@@ -93,6 +108,16 @@ static class Gui
     {
         typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
         Application.DoEvents();
+    }
+
+    /// <summary>Lets the message loop run until done is true, for at most two seconds.</summary>
+    public static void WaitFor(Func<bool> done)
+    {
+        for (int i = 0; i < 100 && !done(); i++)
+        {
+            Application.DoEvents();
+            System.Threading.Thread.Sleep(20);
+        }
     }
 
     public static string Status(frmMain form) => Get<Label>(form, "lblRun").Text;
