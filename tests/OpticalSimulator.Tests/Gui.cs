@@ -120,5 +120,25 @@ static class Gui
         }
     }
 
+    /// <summary>A number of the result block, e.g. Result(form, "Jsc(calc)").</summary>
+    public static double Result(frmMain form, string name)
+    {
+        string text = Get<TextBox>(form, "txtResult").Text;
+        int at = text.IndexOf(name + " = ");
+        Assert.True(at >= 0, name + " is not in the results");
+        string number = new string(text.Substring(at + name.Length + 3).TakeWhile(c => char.IsDigit(c) || c == '.' || c == '-').ToArray());
+        return double.Parse(number, System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    public static System.Windows.Forms.DataVisualization.Charting.Chart Chart(frmMain form, int i) => Get<System.Windows.Forms.DataVisualization.Charting.Chart>(form, "chart" + i);
+
+    /// <summary>Writes rows "wavelength,value" from 280 to 1300 nm every 10 nm into a new temporary file.</summary>
+    public static string DataFile(Func<double, double> value)
+    {
+        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+        File.WriteAllLines(path, new[] { "wavelength,value" }.Concat(Enumerable.Range(0, 103).Select(i => (280 + 10 * i).ToString() + "," + value(280 + 10 * i).ToString(System.Globalization.CultureInfo.InvariantCulture))));
+        return path;
+    }
+
     public static string Status(frmMain form) => Get<Label>(form, "lblRun").Text;
 }
