@@ -21,7 +21,7 @@ namespace OpticalSimulator
             Utility.LineOut(dir, "Jsc_Thickness", frmMain.sPlotCap[4], frmMain.sPlotName[4], frmMain.dXRange[4], frmMain.dYRange[4], frmMain.dLineDt[4], frmMain.sPlotColor[4], frmMain.bDot[4], plotmax, bGp);
             for (int j = 0; j < frmMain.LAYERNUM + 2; j++)
             {
-                if (frmMain.dZdt[j] == null) continue;
+                if (frmMain.dXdt[j] == null) continue;
                 string fname = j < frmMain.LAYERNUM ? "ColorMap_Layer" + (j + 1).ToString() : (j == frmMain.LAYERNUM ? "ColorMap_EQE" : "ColorMap_Absorptance");
                 Utility.ColorMapOut(dir, fname, frmMain.s3dCap[j], frmMain.dYdt[j], frmMain.dXdt[j], frmMain.dZdt[j], frmMain.dZrange[j], plotmax, frmMain.sColorbarMap, bGp);
             }
