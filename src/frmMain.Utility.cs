@@ -107,7 +107,7 @@ namespace OpticalSimulator
             // Drops the comma after the leading '#', so "#,x,a" becomes "#x,a".
             headrow = headrow.Replace("#,", "#");
             string fnm = Path.Combine(path, fname + ".csv");
-            StreamWriter stw = new StreamWriter(fnm, false, System.Text.Encoding.GetEncoding("utf-8"));
+            StreamWriter stw = new StreamWriter(fnm, false, new UTF8Encoding(false));
             stw.WriteLine(headrow);
             // The header file is closed before CsvFileRW.WriteCsvFile opens the same path.
             stw.Close();
@@ -135,7 +135,7 @@ namespace OpticalSimulator
             // With bGp false only the CSV is written.
             if (bGp)
             {
-                StreamWriter sw = new StreamWriter(Path.Combine(path, fname + ".gp"), false, System.Text.Encoding.GetEncoding("utf-8"));
+                StreamWriter sw = new StreamWriter(Path.Combine(path, fname + ".gp"), false, new UTF8Encoding(false));
                 sw.WriteLine(spt1);
                 sw.WriteLine(spt2);
                 sw.Close();
@@ -172,7 +172,7 @@ namespace OpticalSimulator
             }
 
             string fnm = Path.Combine(path, fname + ".csv");
-            StreamWriter stw = new StreamWriter(fnm, false, System.Text.Encoding.GetEncoding("utf-8"));
+            StreamWriter stw = new StreamWriter(fnm, false, new UTF8Encoding(false));
             stw.WriteLine(headrow);
             stw.Close();
             CsvFileRW.WriteCsvFile(fnm, pdata, true);
@@ -194,7 +194,7 @@ namespace OpticalSimulator
             spt2 = "plot " + spt2;
             if (bGp)
             {
-                StreamWriter sw = new StreamWriter(Path.Combine(path, fname + ".gp"), false, System.Text.Encoding.GetEncoding("utf-8"));
+                StreamWriter sw = new StreamWriter(Path.Combine(path, fname + ".gp"), false, new UTF8Encoding(false));
                 sw.WriteLine(spt1);
                 sw.WriteLine(spt2);
                 sw.Close();
@@ -224,7 +224,7 @@ namespace OpticalSimulator
             if (grdy < 1) grdy = 1;
             string gr = string.Format(" every {0:F}:{1:F}", (object)grdx, (object)grdy);
             string fnm = Path.Combine(path, fname + ".csv");
-            StreamWriter sw = new StreamWriter(fnm, false, System.Text.Encoding.GetEncoding("utf-8"));
+            StreamWriter sw = new StreamWriter(fnm, false, new UTF8Encoding(false));
             sw.WriteLine("#y,x,z");
             for (int i = 0; i < leny; i++)
             {
@@ -264,7 +264,7 @@ namespace OpticalSimulator
             //スクリプトファイルを生成
             if (bGp)
             {
-                sw = new StreamWriter(Path.Combine(path, fname + ".gp"), false, System.Text.Encoding.GetEncoding("utf-8"));
+                sw = new StreamWriter(Path.Combine(path, fname + ".gp"), false, new UTF8Encoding(false));
                 sw.WriteLine(spt1);
                 sw.WriteLine(spt2);
                 sw.Close();
@@ -298,7 +298,7 @@ namespace OpticalSimulator
             double grdt = GetMantExpo(yDif / 4, out mant, out expo);
 
             string fnm = Path.Combine(path, fname + ".csv");
-            StreamWriter sw = new StreamWriter(fnm, false, System.Text.Encoding.GetEncoding("utf-8"));
+            StreamWriter sw = new StreamWriter(fnm, false, new UTF8Encoding(false));
             sw.WriteLine("#y,x,z");
             for (int i = 0; i < leny; i++)
             {
@@ -336,7 +336,7 @@ namespace OpticalSimulator
             //スクリプトファイルを生成
             if (bGp)
             {
-                sw = new StreamWriter(Path.Combine(path, fname + ".gp"), false, System.Text.Encoding.GetEncoding("utf-8"));
+                sw = new StreamWriter(Path.Combine(path, fname + ".gp"), false, new UTF8Encoding(false));
                 sw.WriteLine(spt1);
                 sw.WriteLine(spt2);
                 sw.Close();

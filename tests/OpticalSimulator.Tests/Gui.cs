@@ -51,11 +51,15 @@ static class Gui
                 if (f is frmMain || !f.Visible || f.Tag as string == "seen") continue;
                 f.Tag = "seen";
                 string text = f.Text + ": " + string.Join(" ", AllControls(f).OfType<Label>().Select(l => l.Text));
-                if (answer == null || answer(f))
+                // Run outside the timer's tick, so that a window opened by act is answered too.
+                f.BeginInvoke(new Action(() =>
                 {
-                    Closed.Add(text);
-                    f.Close();
-                }
+                    if (answer == null || answer(f))
+                    {
+                        Closed.Add(text);
+                        f.Close();
+                    }
+                }));
             }
         };
         timer.Start();
