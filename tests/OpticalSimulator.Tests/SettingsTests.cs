@@ -112,6 +112,37 @@ public class SettingsTests
     }
 
     [Fact]
+    public void Layer_model_labels_each_material_file_and_a_missing_one_is_reported_and_stops_the_run()
+    {
+        string[] labels = null;
+        Gui.Answer(w =>
+        {
+            if (!(w is frmLayer)) return true;
+            labels = new[] { 0, 1, 6 }.Select(i => Gui.Get<Label>(w, "nkTLlabel" + i).Text).ToArray();
+            Gui.Get<TextBox>(w, "txtMatPath0").Text = Path.Combine(Gui.Dir, "sample", "missing.csv");
+            Gui.Click(w, "btnOK");
+            return false;
+        });
+        frmMain form = Gui.Start();
+        try
+        {
+            Gui.Menu(form, "mnuLayer");
+            Assert.Equal(new[] { "nk (280-1300)", "Model", "Invalid path" }, labels);
+            Gui.WaitFor(() => Gui.Closed.Count == 1);
+            Assert.StartsWith("Material model data Error", Gui.Closed[0]);
+
+            Gui.Click(form, "btnMainStart");
+            Gui.WaitFor(() => Gui.Closed.Count == 2);
+            Assert.StartsWith("Material n/k data Error", Gui.Closed[1]);
+            Assert.Equal("Initialization", Gui.Status(form));
+        }
+        finally
+        {
+            form.Dispose();
+        }
+    }
+
+    [Fact]
     public void Wavelength_ranges_show_in_the_labels_and_the_next_run_uses_them_and_a_range_off_the_spectrum_is_refused()
     {
         decimal min = 400;
