@@ -190,7 +190,8 @@ public class SettingsTests
         {
             if (!(w is frmGraded)) return true;
             opened++;
-            Gui.Get<RadioButton>(w, "rdbLinear").Checked = true;
+            Gui.Get<RadioButton>(w, opened < 3 ? "rdbLinear" : "rdbGaussian").Checked = true;
+            Gui.Get<NumericUpDown[]>(w, "numPr")[1].Value = 0.8m;
             Gui.Get<NumericUpDown>(w, "numPoints").Value = 3;
             for (int i = 0; i < 3; i++)
             {
@@ -217,6 +218,12 @@ public class SettingsTests
             Gui.UserClick(Gui.Get<CheckBox>(form, "chkGraded"));
             Assert.Contains("Graded = ON", Gui.Get<TextBox>(form, "txtResult").Text);
             Assert.NotEqual(flat, Gui.Result(form, "Jsc(calc)"));
+
+            Gui.Click(form, "btnMainStart");
+            Gui.Menu(form, "mnuGraded");
+            Assert.False(frmMain.cModel);
+            Assert.Equal(0.8, frmMain.prGausiann[1]);
+            Assert.Equal("Gaussian", Gui.Get<Label>(form, "GradedModel").Text);
         }
         finally
         {
