@@ -74,7 +74,6 @@ namespace OpticalSimulator
             box.Minimum = new decimal(new int[] { 10000, 0, 0, -2147483648 });
             box.Name = name;
             box.Size = new System.Drawing.Size(75, 19);
-            box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             return box;
         }
 

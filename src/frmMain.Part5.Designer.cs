@@ -282,7 +282,6 @@ namespace OpticalSimulator
             this.numLcol.Size = new System.Drawing.Size(70, 19);
             this.numLcol.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.numLcol.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
-            this.numLcol.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numLcol.Value = new decimal(new int[] { 600, 0, 0, 0 });
             this.numLcol.ValueChanged += new System.EventHandler(this.numLcol_ValueChanged);
             this.trbLcol.Location = new System.Drawing.Point(245, 448);
@@ -318,7 +317,6 @@ namespace OpticalSimulator
             this.numBandgap.Size = new System.Drawing.Size(70, 19);
             this.numBandgap.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.numBandgap.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.numBandgap.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numBandgap.DecimalPlaces = 4;
             this.numBandgap.ValueChanged += new System.EventHandler(this.numBandgap_ValueChanged);
             this.trbBandgap.Location = new System.Drawing.Point(245, 526);
@@ -405,7 +403,6 @@ namespace OpticalSimulator
             this.numRatio.Size = new System.Drawing.Size(60, 19);
             this.numRatio.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.numRatio.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
-            this.numRatio.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numRatio.DecimalPlaces = 1;
             this.numRatio.Value = new decimal(new int[] { 50, 0, 0, 0 });
             this.numRatio.ValueChanged += new System.EventHandler(this.numRatio_ValueChanged);
@@ -439,7 +436,6 @@ namespace OpticalSimulator
             this.numXScaleMin.Size = new System.Drawing.Size(100, 19);
             this.numXScaleMin.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.numXScaleMin.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
-            this.numXScaleMin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.label35.Location = new System.Drawing.Point(8, 48);
             this.label35.Name = "label35";
             this.label35.Text = "X max";
@@ -449,7 +445,6 @@ namespace OpticalSimulator
             this.numXScaleMax.Size = new System.Drawing.Size(100, 19);
             this.numXScaleMax.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.numXScaleMax.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
-            this.numXScaleMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numXScaleMax.Value = new decimal(new int[] { 1000, 0, 0, 0 });
             this.label34.Location = new System.Drawing.Point(8, 74);
             this.label34.Name = "label34";
@@ -460,7 +455,6 @@ namespace OpticalSimulator
             this.numYScaleMin.Size = new System.Drawing.Size(100, 19);
             this.numYScaleMin.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.numYScaleMin.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.numYScaleMin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numYScaleMin.DecimalPlaces = 2;
             this.numYScaleMin.Increment = new decimal(new int[] { 5, 0, 0, 2 << 16 });
             this.label2.Location = new System.Drawing.Point(8, 100);
@@ -472,7 +466,6 @@ namespace OpticalSimulator
             this.numYScaleMax.Size = new System.Drawing.Size(100, 19);
             this.numYScaleMax.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.numYScaleMax.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.numYScaleMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numYScaleMax.DecimalPlaces = 2;
             this.numYScaleMax.Increment = new decimal(new int[] { 5, 0, 0, 2 << 16 });
             this.numYScaleMax.Value = new decimal(new int[] { 1, 0, 0, 0 });
@@ -511,7 +504,6 @@ namespace OpticalSimulator
             this.numExtrWL.Size = new System.Drawing.Size(100, 19);
             this.numExtrWL.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.numExtrWL.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
-            this.numExtrWL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.label30.Location = new System.Drawing.Point(8, 92);
             this.label30.Name = "label30";
             this.label30.Text = "Reflectance";
@@ -521,7 +513,6 @@ namespace OpticalSimulator
             this.numExtrRflct.Size = new System.Drawing.Size(100, 19);
             this.numExtrRflct.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.numExtrRflct.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.numExtrRflct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numExtrRflct.DecimalPlaces = 3;
             this.numExtrRflct.Increment = new decimal(new int[] { 1, 0, 0, 2 << 16 });
             this.btnExtrAdd.Location = new System.Drawing.Point(210, 74);
@@ -632,7 +623,6 @@ namespace OpticalSimulator
             this.Tdnum.Size = new System.Drawing.Size(60, 19);
             this.Tdnum.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.Tdnum.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
-            this.Tdnum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.Tdnum.Value = new decimal(new int[] { 1, 0, 0, 0 });
             this.Tdnum.ValueChanged += new System.EventHandler(this.Tdnum_ValueChanged);
             //

@@ -74,7 +74,6 @@ namespace OpticalSimulator
                 boxes[i].Location = new System.Drawing.Point(150, 14 + 28 * i);
                 boxes[i].Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
                 boxes[i].Size = new System.Drawing.Size(90, 19);
-                boxes[i].TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                 this.Controls.Add(labels[i]);
                 this.Controls.Add(boxes[i]);
             }
