@@ -94,6 +94,26 @@ public class MainRunTests
     }
 
     [Fact]
+    public void Before_the_first_run_the_integration_option_and_flat_ratio_wait_for_Start()
+    {
+        frmMain form = Gui.Start();
+        try
+        {
+            Gui.UserClick(Gui.Get<RadioButton>(form, "rdbIntg3"));
+            Gui.Get<NumericUpDown>(form, "numRatio").Value = 30;
+            Assert.Equal(300, Gui.Get<TrackBar>(form, "trbRatio").Value);
+            Assert.Empty(Gui.Chart(form, 1).Series);
+
+            Gui.Click(form, "btnMainStart");
+            Assert.Contains("EQE calculation = Mixed", Gui.Get<TextBox>(form, "txtResult").Text);
+        }
+        finally
+        {
+            form.Dispose();
+        }
+    }
+
+    [Fact]
     public void Extremum_points_are_added_updated_and_removed_and_refused_at_the_edges()
     {
         Gui.Answer(w => true);
