@@ -6,29 +6,23 @@ using Xunit;
 
 public class FileTests
 {
-    static string NewFile(string text)
-    {
-        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
-        File.WriteAllText(path, text);
-        return path;
-    }
 
     [Fact]
     public void Csv_reading_skips_text_rows_and_gives_no_rows_for_a_missing_file()
     {
-        Assert.Equal(new double[,] { { 300, 1.5e-3 }, { 310.5, -2 } }, CsvFileRW.ReadCsvDbl(NewFile("wl,value\n300,1.5E-3\n\n310.5, -2\n")));
+        Assert.Equal(new double[,] { { 300, 1.5e-3 }, { 310.5, -2 } }, CsvFileRW.ReadCsvDbl(Gui.NewFile(".csv", "wl,value\n300,1.5E-3\n\n310.5, -2\n")));
         string missing = Path.Combine(Path.GetTempPath(), "missing.csv");
         Assert.Equal(0, CsvFileRW.ReadCsvDbl(missing).GetLength(0));
         Assert.Equal(new double[1, 1], CsvFileRW.ReadCsvDbl2(missing));
         Assert.Equal(0, CsvFileRW.ExpReadCsvDbl("").GetLength(0));
-        Assert.Equal(new[] { new[] { "TL", "60", "1" } }, CsvFileRW.ReadCsvJagStr(NewFile("TL, 60,1\n\n")));
+        Assert.Equal(new[] { new[] { "TL", "60", "1" } }, CsvFileRW.ReadCsvJagStr(Gui.NewFile(".csv", "TL, 60,1\n\n")));
         Assert.ThrowsAny<IOException>(() => CsvFileRW.ReadCsvJagStr(missing));
     }
 
     [Fact]
     public void Ini_writing_replaces_a_key_in_place_and_keeps_every_other_line()
     {
-        string ini = NewFile("; settings\n[PATH]\nSolar File=a.csv\nOutput Path=out\n\n[MISC]\nFlat Ratio(%)=50\n");
+        string ini = Gui.NewFile(".ini", "; settings\n[PATH]\nSolar File=a.csv\nOutput Path=out\n\n[MISC]\nFlat Ratio(%)=50\n");
         IniFileHandler.WritePrivateProfileString("path", "solar file", "b.csv", ini);
         IniFileHandler.WritePrivateProfileDouble("PATH", "Graded Path", 0.1, ini);
         IniFileHandler.WritePrivateProfileDouble("GRADED", "X1", 2.5, ini);

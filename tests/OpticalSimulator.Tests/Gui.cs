@@ -136,10 +136,25 @@ static class Gui
 
     public static System.Windows.Forms.DataVisualization.Charting.Chart Chart(frmMain form, int i) => Get<System.Windows.Forms.DataVisualization.Charting.Chart>(form, "chart" + i);
 
+    public static string NewFolder()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        return dir;
+    }
+
+    /// <summary>A new temporary file name with this ending, holding text when it is given.</summary>
+    public static string NewFile(string ending, string text = null)
+    {
+        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ending);
+        if (text != null) File.WriteAllText(path, text);
+        return path;
+    }
+
     /// <summary>Writes rows "wavelength,value" from 280 to 1300 nm every 10 nm into a new temporary file.</summary>
     public static string DataFile(Func<double, double> value)
     {
-        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+        string path = NewFile(".csv");
         File.WriteAllLines(path, new[] { "wavelength,value" }.Concat(Enumerable.Range(0, 103).Select(i => (280 + 10 * i).ToString() + "," + value(280 + 10 * i).ToString(System.Globalization.CultureInfo.InvariantCulture))));
         return path;
     }

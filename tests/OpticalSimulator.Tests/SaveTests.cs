@@ -9,12 +9,6 @@ using Xunit;
 
 public class SaveTests
 {
-    static string NewFolder()
-    {
-        string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(dir);
-        return dir;
-    }
 
     /// <summary>Answers the save window: a folder that cannot be written first, then dir.</summary>
     static void SaveInto(string dir)
@@ -56,7 +50,7 @@ public class SaveTests
     [Fact]
     public void Main_save_writes_the_results_and_their_gnuplot_scripts()
     {
-        string dir = NewFolder();
+        string dir = Gui.NewFolder();
         SaveInto(dir);
         frmMain form = Gui.Start();
         try
@@ -85,7 +79,7 @@ public class SaveTests
     [Fact]
     public void Option_save_writes_the_Jsc_curves_and_each_colour_map()
     {
-        string dir = NewFolder();
+        string dir = Gui.NewFolder();
         SaveInto(dir);
         frmMain form = Gui.Start();
         try

@@ -8,12 +8,10 @@ using Xunit;
 
 public class SettingsTests
 {
-    static string NewFile(string name) => Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + name);
-
     [Fact]
     public void File_select_rereads_the_spectrum_and_a_bad_one_disables_the_menus()
     {
-        string solar = NewFile(".csv");
+        string solar = Gui.NewFile(".csv");
         File.WriteAllText(solar, "wavelength,irradiance\n500,1\n600,1\n");
         Gui.Answer(w =>
         {
@@ -46,7 +44,7 @@ public class SettingsTests
     [Fact]
     public void Setup_saved_in_a_chosen_folder_loads_back_the_same_and_closing_saves_Setup_ini()
     {
-        string first = NewFile(".ini"), second = NewFile(".ini");
+        string first = Gui.NewFile(".ini"), second = Gui.NewFile(".ini");
         string chosen = first;
         Gui.Answer(w => w.Text == "Open" || w.Text == "Save As" ? Gui.ChooseFile(w, chosen) : true);
         frmMain form = Gui.Start();
@@ -234,7 +232,7 @@ public class SettingsTests
     [Fact]
     public void Materials_writes_model_n_k_loads_parameters_and_refuses_a_bad_cell()
     {
-        string parameters = NewFile(".txt"), output = NewFile(".csv");
+        string parameters = Gui.NewFile(".txt"), output = Gui.NewFile(".csv");
         File.WriteAllText(parameters, "TL,60,1.0,3.5,3.3,2.6\n");
         object[] loaded = null;
         Gui.Answer(w =>

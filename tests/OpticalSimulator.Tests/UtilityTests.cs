@@ -29,17 +29,11 @@ public class UtilityTests
         Assert.False(Utility.GetGradedLine(new double[] { 0.6, 0.2, 0, 0, 0 }, new double[] { 1, 3, 0, 0, 0 }, 2, out line));
     }
 
-    static string NewFolder()
-    {
-        string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(dir);
-        return dir;
-    }
 
     [Fact]
     public void LineOut_writes_a_csv_that_reads_back_and_a_gnuplot_script()
     {
-        string dir = NewFolder();
+        string dir = Gui.NewFolder();
         double[,] data = { { 400, 0.25, 1e-3 }, { 410, 0.5, 2.5e-3 } };
         Utility.LineOut(dir, "refl", new[] { "Reflectance", "Wavelength", "R" }, new[] { "WL", "Flat", "ARC" },
             new double[] { 400, 410 }, new double[] { 0, 1 }, data, new[] { "blue", "red" }, new[] { false, true }, 600, true);
@@ -53,7 +47,7 @@ public class UtilityTests
     [Fact]
     public void StackOut_puts_QE_cal_in_the_second_column()
     {
-        string dir = NewFolder();
+        string dir = Gui.NewFolder();
         double[,] data = { { 400, 0.1, 0.2 }, { 410, 0.3, 0.4 } };
         Utility.StackOut(dir, "eqe", new[] { "EQE", "Wavelength", "A" }, new[] { "WL", "L1", "L2" },
             new double[] { 400, 410 }, new double[] { 0, 1 }, data, new[] { 0.7, 0.8 }, new[] { "blue", "red" }, 600, false);
