@@ -639,10 +639,11 @@ namespace OpticalSimulator
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // All LAYERNUM layers are saved, not only the used ones. FileDecision runs after
-            // inDataChoice is copied, and it refreshes the labels checked below.
+            // All LAYERNUM layers are saved, not only the used ones. FileDecision runs first, so a
+            // typed path's kind is copied, and it refreshes the labels checked below.
             for (int a = 0; a < frmMain.LAYERNUM; a++)
             {
+                FileDecision(a);
                 frmMain.mAbsLayer = GetRadioIndex();
                 frmMain.mInterLayer = GetRadioIndex2();
                 frmMain.mMatName[a] = txtMatName[a].Text;
@@ -650,7 +651,6 @@ namespace OpticalSimulator
                 frmMain.mPlotOrder[a] = (int)this.numOrder[a].Value;
                 frmMain.mDataChoice[a] = inDataChoice[a];
                 frmMain.cpaChoice[a] = cpaDataChoice[a];
-                FileDecision(a);
             }
             // Invalid material files are only reported. OK still saves the settings and closes,
             // and only used layers are checked.

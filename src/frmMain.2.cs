@@ -93,16 +93,15 @@ namespace OpticalSimulator
             // (index 1) file cannot be read. Later interpolation and plotting depend on these
             // flags.
             Experimentchek[1] = 1;
+            //Read Solar irradiance data
+            if (!SolarSpectraRead(mSolarFile, out P_nm, out mStandardWL))
+            {
+                return false;
+            }
             if (!Utility.CheckWLRange(mSimuWLRange, mStandardWL))
             {
                 MessageBox.Show("Invalid wavelength range.", "Wavelength range Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return false;
-            }
-
-            //Read Solar irradiance data
-            if (!SolarSpectraRead(mSolarFile, out P_nm, out mStandardWL))
-            {
                 return false;
             }
             // L is the simulation wavelength grid. Every per-wavelength array below is sized from

@@ -296,7 +296,7 @@ namespace OpticalSimulator
                                 // The profile value picks the depth column whose n,k are used; np2
                                 // = 5 and x1 = 0.6 give 2.4, rounded to column pair 2.
                                 int mp2 = (int)Math.Round(x1[mp + 1] * (np2 - 1), MidpointRounding.AwayFromZero);
-                                if (mp2 >= np2 - 1) mp2--;
+                                if (mp2 >= np2) mp2--;
                                 // 複素屈折率
                                 double nre = dNK[m][k, 2 * mp2 + 1];
                                 double n_im = dNK[m][k, 2 * mp2 + 2];
@@ -411,7 +411,7 @@ namespace OpticalSimulator
                                     {
                                         int mp = (int)(di * i);
                                         int mp2 = (int)Math.Round(x1[mp + 1] * (np2 - 1), MidpointRounding.AwayFromZero);
-                                        if (mp2 >= np2 - 1) mp2--;
+                                        if (mp2 >= np2) mp2--;
 
                                         // 複素屈折率
                                         double nre = dNK[m][k, 2 * mp2 + 1];
@@ -496,7 +496,7 @@ namespace OpticalSimulator
                                     {
                                         int mp = (int)(di * i);
                                         int mp2 = (int)Math.Round(x1[mp + 1] * (np2 - 1), MidpointRounding.AwayFromZero);
-                                        if (mp2 >= np2 - 1) mp2--;
+                                        if (mp2 >= np2) mp2--;
 
                                         // 複素屈折率
                                         double nre = dNK[m][k, 2 * mp2 + 1];
@@ -582,7 +582,7 @@ namespace OpticalSimulator
                                     {
                                         int mp = (int)(di * i);
                                         int mp2 = (int)Math.Round(x1[mp + 1] * (np2 - 1), MidpointRounding.AwayFromZero);
-                                        if (mp2 >= np2 - 1) mp2--;
+                                        if (mp2 >= np2) mp2--;
 
                                         // 複素屈折率
                                         double nre = dNK[m][k, 2 * mp2 + 1];

@@ -459,9 +459,9 @@ namespace OpticalSimulator
             //バンドギャップ設定
             int j = (CsvFileRW.ReadCsvDbl(mMatFile[mAbsLayer]).GetLength(1) - 1) / 2;
             // j counts the column pairs after the first column of the absorber's material file, so
-            // 7 columns give 3 and a step of 0.5. A single pair is given a step of 0.5 so that 1 /
-            // (j - 1) never divides by zero.
-            if (j == 1) mBgStep = 0.5;
+            // 7 columns give 3 and a step of 0.5. A single pair, or none (a model file), is given a
+            // step of 0.5 so that 1 / (j - 1) never divides by zero or goes negative.
+            if (j < 2) mBgStep = 0.5;
             else mBgStep = 1.0 / (j - 1);
 
             double bgend = 1;

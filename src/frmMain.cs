@@ -785,7 +785,7 @@ namespace OpticalSimulator {
 			// ExtrSize are not listed. Example: rows 300, 500, 700, 1100 with ExtrSize 3. Adding
 			// 600 stops at i = 2, shifts rows 2..3 to 3..4, writes 600 into row 2, inserts combo
 			// item 1 and makes ExtrSize 4. The array needs at least ExtrSize + 2 rows.
-			for(int i = 1; i < ExtrSize; i++) {
+			for(int i = 1; i <= ExtrSize; i++) {
 				// A wavelength equal to an existing point updates its reflectance instead of
 				// adding a duplicate row.
 				if((double)numExtrWL.Value == Extrms[i, 0]) {

@@ -399,6 +399,7 @@ namespace OpticalSimulator
 		{
 			for (int i = 0; i < iNum; i++)
 			{
+				dataGridView1.Rows[i].ReadOnly = false;
 				cboModel[i].Enabled = true;
 			}
 			for (int i = iNum; i < iPeakMax; i++)

@@ -32,6 +32,15 @@ namespace OpticalSimulator
 
         private void btnOK_Click(object sender, EventArgs e)
         {
+            // Each value must be a wavelength of the solar spectrum's grid, and Plot Max and J Max
+            // must lie in the simulation range; a refusal leaves the window open.
+            double min = (double)numSimuMin.Value, max = (double)numSimuMax.Value;
+            double[] values = { min, max, (double)numGrWLmax.Value, (double)numJWLmax.Value };
+            if (Array.Exists(values, v => Array.IndexOf(frmMain.mStandardWL, v) < 0 || v < min || v > max) || min >= max)
+            {
+                MessageBox.Show("Invalid wavelength range.", "Wavelength range Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             frmMain.mSimuWLRange[0] = (double)numSimuMin.Value;
             frmMain.mSimuWLRange[1] = (double)numSimuMax.Value;
             frmMain.mGrWLmax = (double)numGrWLmax.Value;

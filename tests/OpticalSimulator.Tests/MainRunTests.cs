@@ -123,7 +123,7 @@ public class MainRunTests
             Gui.Click(form, "btnMainStart");
             ComboBox points = Gui.Get<ComboBox>(form, "cboExtrPoints");
             int count = points.Items.Count;
-            Func<double> adjustAt700 = () => Gui.Chart(form, 0).Series["ARC(adjust)"].Points.First(p => p.XValue == 700).YValue;
+            Func<double, double> adjustAt = wl => Gui.Chart(form, 0).Series["ARC(adjust)"].Points.First(p => p.XValue == wl).YValue;
 
             Gui.Get<NumericUpDown>(form, "numExtrWL").Value = 700;
             Gui.Get<NumericUpDown>(form, "numExtrRflct").Value = 0.3m;
@@ -132,18 +132,25 @@ public class MainRunTests
             var listed = points.Items.Cast<string>().Select(double.Parse).ToList();
             Assert.Contains(700, listed);
             Assert.Equal(listed.OrderBy(v => v), listed);
-            Assert.Equal(0.3, adjustAt700(), 9);
+            Assert.Equal(0.3, adjustAt(700), 9);
 
             Gui.Get<NumericUpDown>(form, "numExtrRflct").Value = 0.2m;
             Gui.Click(form, "btnExtrAdd");
             Assert.Equal(count + 1, points.Items.Count);
-            Assert.Equal(0.2, adjustAt700(), 9);
+            Assert.Equal(0.2, adjustAt(700), 9);
 
             Gui.Get<NumericUpDown>(form, "numExtrWL").Value = 300;
             Gui.Click(form, "btnExtrAdd");
             Assert.Equal(count + 1, points.Items.Count);
             Gui.WaitFor(() => Gui.Closed.Count == 1);
             Assert.StartsWith("Data Error", Gui.Closed.Single());
+
+            // After the last listed point, before the end of the range.
+            Gui.Get<NumericUpDown>(form, "numExtrWL").Value = 1180;
+            Gui.Get<NumericUpDown>(form, "numExtrRflct").Value = 0.6m;
+            Gui.Click(form, "btnExtrAdd");
+            Assert.Equal("1180", points.Items.Cast<string>().Last());
+            Assert.Equal(0.6, adjustAt(1180), 9);
 
             points.SelectedIndex = points.Items.IndexOf("700");
             Gui.Click(form, "btnExtrRemove");

@@ -9,10 +9,9 @@ using Xunit;
 public class SettingsTests
 {
     [Fact]
-    public void File_select_rereads_the_spectrum_and_a_bad_one_disables_the_menus()
+    public void File_select_rereads_the_spectrum_and_a_missing_one_disables_the_menus_and_Start()
     {
         string solar = Gui.NewFile(".csv");
-        File.WriteAllText(solar, "wavelength,irradiance\n500,1\n600,1\n");
         Gui.Answer(w =>
         {
             if (!(w is frmPath)) return true;
@@ -28,6 +27,10 @@ public class SettingsTests
             Assert.StartsWith("Solar spectrum data Error", Gui.Closed.Single());
             Assert.False(Gui.Get<ToolStripMenuItem>(form, "mnuSettings").Enabled);
             Assert.False(Gui.Get<ToolStripMenuItem>(form, "mnuTool").Enabled);
+            Gui.Click(form, "btnMainStart");
+            Gui.WaitFor(() => Gui.Closed.Count == 2);
+            Assert.StartsWith("Solar spectrum data Error", Gui.Closed[1]);
+            Assert.Equal("Initialization", Gui.Status(form));
 
             File.Copy(Path.Combine(Gui.Dir, "sample", "solar_spectrum.csv"), solar, true);
             Gui.Menu(form, "mnuPath");
@@ -77,13 +80,16 @@ public class SettingsTests
     }
 
     [Fact]
-    public void Layer_model_OK_updates_the_layer_rows_and_Cancel_changes_nothing()
+    public void Layer_model_OK_updates_the_layer_rows_and_runs_typed_paths_and_Cancel_changes_nothing()
     {
         string button = "btnCancel";
         Gui.Answer(w =>
         {
             if (!(w is frmLayer)) return true;
             Gui.Get<TextBox>(w, "txtMatName0").Text = "AZO";
+            // Typed, not browsed: a table in place of a model and a model as the absorber.
+            Gui.Get<TextBox>(w, "txtMatPath1").Text = "sample/ZnO_Al_nk.csv";
+            Gui.Get<TextBox>(w, "txtMatPath3").Text = "sample/i-ZnO_model.txt";
             Gui.Get<NumericUpDown>(w, "numUse").Value = 4;
             Gui.Click(w, button);
             return false;
@@ -101,7 +107,9 @@ public class SettingsTests
             Assert.Equal("", Gui.Get<Label>(form, "lblMat4").Text);
             Assert.False(Gui.Get<NumericUpDown>(form, "numThick3").Enabled);
             Gui.Click(form, "btnMainStart");
+            Assert.Equal("Simulating...", Gui.Status(form));
             Assert.Contains("#4：CIGS", Gui.Get<TextBox>(form, "txtResult").Text);
+            Assert.Empty(Gui.Closed);
         }
         finally
         {
@@ -130,8 +138,9 @@ public class SettingsTests
             Assert.StartsWith("Material model data Error", Gui.Closed[0]);
 
             Gui.Click(form, "btnMainStart");
-            Gui.WaitFor(() => Gui.Closed.Count == 2);
-            Assert.StartsWith("Material n/k data Error", Gui.Closed[1]);
+            Gui.WaitFor(() => Gui.Closed.Count == 3);
+            Assert.StartsWith("Path Error", Gui.Closed[1]);
+            Assert.StartsWith("Material model data Error", Gui.Closed[2]);
             Assert.Equal("Initialization", Gui.Status(form));
         }
         finally
@@ -141,17 +150,17 @@ public class SettingsTests
     }
 
     [Fact]
-    public void Wavelength_ranges_show_in_the_labels_and_the_next_run_uses_them_and_a_range_off_the_spectrum_is_refused()
+    public void Wavelength_ranges_show_in_the_labels_and_the_next_run_uses_them_and_values_off_the_grid_or_range_are_refused()
     {
-        decimal min = 400;
+        decimal[] values = { 400, 1000, 900, 800 };
         Gui.Answer(w =>
         {
             if (!(w is frmWaveLength)) return true;
-            Gui.Get<NumericUpDown>(w, "numSimuMin").Value = min;
-            Gui.Get<NumericUpDown>(w, "numSimuMax").Value = 1000;
-            Gui.Get<NumericUpDown>(w, "numGrWLmax").Value = 900;
-            Gui.Get<NumericUpDown>(w, "numJWLmax").Value = 800;
+            string[] boxes = { "numSimuMin", "numSimuMax", "numGrWLmax", "numJWLmax" };
+            for (int i = 0; i < 4; i++) Gui.Get<NumericUpDown>(w, boxes[i]).Value = values[i];
             Gui.Click(w, "btnOK");
+            // A refused value leaves the window open.
+            if (w.DialogResult == DialogResult.None) Gui.Click(w, "btnCancel");
             return false;
         });
         frmMain form = Gui.Start();
@@ -166,12 +175,15 @@ public class SettingsTests
             Assert.Equal(new[] { 400.0, 900.0 }, new[] { flat.First().XValue, flat.Last().XValue });
             Gui.Click(form, "btnMainStart");
 
-            min = 200;
-            Gui.Menu(form, "mnuWaveLength");
-            Gui.Click(form, "btnMainStart");
-            Gui.WaitFor(() => Gui.Closed.Count == 1);
-            Assert.StartsWith("Wavelength range Error", Gui.Closed.Single());
-            Assert.Equal("Idle", Gui.Status(form));
+            foreach (decimal[] refused in new[] { new decimal[] { 400, 1000, 1250, 800 }, new decimal[] { 400.5m, 1000, 900, 800 } })
+            {
+                values = refused;
+                Gui.Menu(form, "mnuWaveLength");
+                Assert.StartsWith("Wavelength range Error", Gui.Closed.Last());
+                Assert.Equal(new[] { 400.0, 1000 }, frmMain.mSimuWLRange);
+                Assert.Equal(900, frmMain.mGrWLmax);
+            }
+            Assert.Equal(2, Gui.Closed.Count);
         }
         finally
         {
@@ -180,7 +192,7 @@ public class SettingsTests
     }
 
     [Fact]
-    public void Graded_line_is_built_refused_when_not_ascending_and_used_by_a_graded_run()
+    public void Graded_line_is_built_refused_when_not_ascending_and_a_graded_run_reaches_the_last_composition()
     {
         double[] xs = { 0.6, 0.2, 1 };
         int opened = 0;
@@ -194,7 +206,7 @@ public class SettingsTests
             for (int i = 0; i < 3; i++)
             {
                 Gui.Get<NumericUpDown[]>(w, "numX")[i].Value = (decimal)xs[i];
-                Gui.Get<NumericUpDown[]>(w, "numY")[i].Value = (decimal)(1 - xs[i]);
+                Gui.Get<NumericUpDown[]>(w, "numY")[i].Value = 1;
             }
             xs = new[] { 0, 0.5, 1.0 };
             Gui.Click(w, "btnOK");
@@ -204,7 +216,9 @@ public class SettingsTests
         try
         {
             Gui.Click(form, "btnMainStart");
-            double flat = Gui.Result(form, "Jsc(calc)");
+            Gui.Get<NumericUpDown>(form, "numBandgap").Value = 1;
+            double composition1 = Gui.Result(form, "Jsc(calc)");
+            Gui.Get<NumericUpDown>(form, "numBandgap").Value = 0;
             Gui.Menu(form, "mnuGraded");
             Gui.WaitFor(() => opened == 2);
             Assert.StartsWith("Data Error", Gui.Closed.Single());
@@ -215,7 +229,8 @@ public class SettingsTests
 
             Gui.UserClick(Gui.Get<CheckBox>(form, "chkGraded"));
             Assert.Contains("Graded = ON", Gui.Get<TextBox>(form, "txtResult").Text);
-            Assert.NotEqual(flat, Gui.Result(form, "Jsc(calc)"));
+            // A profile of 1 at every depth is the last composition throughout.
+            Assert.Equal(composition1, Gui.Result(form, "Jsc(calc)"), 3);
 
             Gui.Click(form, "btnMainStart");
             Gui.Menu(form, "mnuGraded");
@@ -230,7 +245,7 @@ public class SettingsTests
     }
 
     [Fact]
-    public void Materials_writes_model_n_k_loads_parameters_and_refuses_a_bad_cell()
+    public void Materials_writes_model_n_k_of_loaded_and_typed_peaks_and_refuses_a_bad_cell()
     {
         string parameters = Gui.NewFile(".txt"), output = Gui.NewFile(".csv");
         File.WriteAllText(parameters, "TL,60,1.0,3.5,3.3,2.6\n");
@@ -243,6 +258,16 @@ public class SettingsTests
             DataGridView grid = Gui.Get<DataGridView>(w, "dataGridView1");
             Gui.Click(w, "btnParaLoad");
             loaded = Enumerable.Range(0, 5).Select(i => grid[i, 0].Value).ToArray();
+            // A second peak, a Drude one, typed in as a user does.
+            Gui.Get<NumericUpDown>(w, "numPeakNo").Value = 2;
+            Gui.Get<ComboBox[]>(w, "cboModel")[1].SelectedIndex = 1;
+            foreach (int col in new[] { 0, 1 })
+            {
+                grid.CurrentCell = grid[col, 1];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = col == 0 ? "5" : "0.1";
+                grid.EndEdit();
+            }
             Gui.Get<NumericUpDown>(w, "numWLMin").Value = 400;
             Gui.Get<NumericUpDown>(w, "numWLMax").Value = 800;
             Gui.Click(w, "btnCreate");
@@ -259,7 +284,7 @@ public class SettingsTests
             double[,] nk = CsvFileRW.ReadCsvDbl(output);
             double[] wl = Enumerable.Range(0, nk.GetLength(0)).Select(i => nk[i, 0]).ToArray();
             Assert.Equal(Enumerable.Range(400, 401).Select(i => (double)i), wl);
-            var eps = frmMaterial.TL(wl, 60, 1.0, 3.5, 3.3, 2.6);
+            var eps = frmMaterial.TL(wl, 60, 1.0, 3.5, 3.3, 2.6).Zip(frmMaterial.Drude(wl, 5, 0.1), (tl, drude) => tl + drude).ToArray();
             Assert.Equal(Math.Sqrt((eps[100].Real + eps[100].Magnitude) / 2), nk[100, 1], 9);
             Assert.Equal(Math.Sqrt((-eps[100].Real + eps[100].Magnitude) / 2), nk[100, 2], 9);
             Assert.StartsWith("Setup Error", Gui.Closed.Single(t => !t.StartsWith("Create nk data")));
