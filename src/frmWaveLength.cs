@@ -41,10 +41,10 @@ namespace OpticalSimulator
                 MessageBox.Show("Invalid wavelength range.", "Wavelength range Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            frmMain.mSimuWLRange[0] = (double)numSimuMin.Value;
-            frmMain.mSimuWLRange[1] = (double)numSimuMax.Value;
-            frmMain.mGrWLmax = (double)numGrWLmax.Value;
-            frmMain.mJWLmax = (double)numJWLmax.Value;
+            frmMain.mSimuWLRange[0] = min;
+            frmMain.mSimuWLRange[1] = max;
+            frmMain.mGrWLmax = values[2];
+            frmMain.mJWLmax = values[3];
             DialogResult = DialogResult.OK;
         }
 
