@@ -711,8 +711,8 @@ namespace OpticalSimulator
             // Row 0 of Extrms is not listed.
             for (int i = 1; i < ExtrSize; i++)
                 cboExtrPoints.Items.Add(Extrms[i, 0].ToString(ci));
-            // Needs at least one listed item, so ExtrSize must be 2 or more.
-            cboExtrPoints.SelectedIndex = 0;
+            // With no minimum between the end points (ExtrSize 1) nothing is listed or selected.
+            if (ExtrSize > 1) cboExtrPoints.SelectedIndex = 0;
 
             Rcor = RcorInterpolate(L, Extrms, ExtrSize);
             TimeMeasDebug(sw, "反射率計算時間");

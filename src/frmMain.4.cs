@@ -184,15 +184,15 @@ namespace OpticalSimulator
             for (int i = 1; i < n - 1; i++)
             {
                 // Near the end the confirmation looks ten samples back instead of ahead. For i
-                // from n - 19 on this reads R[i - 10], so L needs at least 29 points or the index
-                // drops below zero.
+                // from n - 19 on this reads R[i - 10], or R[0] when fewer than ten samples lie
+                // before i (a range of under 29 points).
                 if (i < n - 19)
                 {
                     m = R[i + 10] - R[i];
                 }
                 else
                 {
-                    m = R[i - 10] - R[i];
+                    m = R[Math.Max(i - 10, 0)] - R[i];
                 }
 
                 if (R[i - 1] > R[i] && R[i + 1] > R[i] && m > 0)
@@ -436,8 +436,10 @@ namespace OpticalSimulator
         /// </summary>
         private void SetWLRange()
         {
-            // Pulls the current value into [mSimuWLRange[0], mSimuWLRange[1]] before the new
-            // bounds are set.
+            // The new bounds are set first, since a Value outside the current ones throws; then
+            // the current value is pulled into [mSimuWLRange[0], mSimuWLRange[1]].
+            numExtrWL.Minimum = (decimal)mSimuWLRange[0];
+            numExtrWL.Maximum = (decimal)mSimuWLRange[1];
             if ((double)numExtrWL.Value < mSimuWLRange[0])
             {
                 numExtrWL.Value = (decimal)mSimuWLRange[0];
@@ -446,8 +448,6 @@ namespace OpticalSimulator
             {
                 numExtrWL.Value = (decimal)mSimuWLRange[1];
             }
-            numExtrWL.Minimum = (decimal)mSimuWLRange[0];
-            numExtrWL.Maximum = (decimal)mSimuWLRange[1];
 
             lblWLRange.Text = string.Format("Wavelength range of EQE calculation： {0}nm - {1}nm", mSimuWLRange[0], mSimuWLRange[1]);
             lblGrWLmax.Text = string.Format("Maximum wavelength of EQE plots： {0}nm", mGrWLmax);

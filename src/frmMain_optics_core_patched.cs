@@ -852,8 +852,8 @@ namespace OpticalSimulator {
         private double[] CreateWaveLengthArray(double d1, double d2, double d3)
         {
             // Count is (end - start) / step + 1, truncated. For example, (300, 0.5, 400) gives 201
-            // values.
-            int iTmp = (int)((d3 - d1) / d2 + 1);
+            // values; a start above the end gives none.
+            int iTmp = Math.Max((int)((d3 - d1) / d2 + 1), 0);
             double[] dRet = new double[iTmp];
             double dTmp = d1;
             if (d1 == d3)

@@ -184,6 +184,17 @@ public class SettingsTests
                 Assert.Equal(900, frmMain.mGrWLmax);
             }
             Assert.Equal(2, Gui.Closed.Count);
+
+            // Above the last range and then below it; one with no minimum between its ends; one of under 29 points.
+            foreach (decimal[] range in new[] { new decimal[] { 1210, 1290 }, new decimal[] { 280, 330 }, new decimal[] { 400, 420 } })
+            {
+                values = new[] { range[0], range[1], range[1], range[1] };
+                Gui.Menu(form, "mnuWaveLength");
+                Gui.Click(form, "btnMainStart");
+                flat = Gui.Chart(form, 0).Series["Flat"].Points;
+                Assert.Equal(new[] { (double)range[0], (double)range[1] }, new[] { flat.First().XValue, flat.Last().XValue });
+                Gui.Click(form, "btnMainStart");
+            }
         }
         finally
         {
