@@ -287,6 +287,8 @@ namespace OpticalSimulator
 
                             // 積分計算用の配列
                             double[] dIn = new double[Lmax];
+                            // The sublayers' sum starts afresh on each pass.
+                            a[k] = 0;
 
                             for (int i = kmax[m] - 1; i >= 0; i--)
                             {
@@ -406,6 +408,7 @@ namespace OpticalSimulator
 
                                     // 積分計算用の配列
                                     double[] dIn = new double[Lmax];
+                                    a[k] = 0;
 
                                     for (int i = kmax[m] - 1; i >= 0; i--)
                                     {
@@ -491,6 +494,7 @@ namespace OpticalSimulator
 
                                     // 積分計算用の配列
                                     double[] dIn = new double[Lmax];
+                                    a[k] = 0;
 
                                     for (int i = kmax[m] - 1; i >= 0; i--)
                                     {
@@ -577,6 +581,7 @@ namespace OpticalSimulator
 
                                     // 積分計算用の配列
                                     double[] dIn = new double[Lmax];
+                                    a[k] = 0;
 
                                     for (int i = kmax[m] - 1; i >= 0; i--)
                                     {

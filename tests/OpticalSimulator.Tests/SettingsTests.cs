@@ -229,6 +229,9 @@ public class SettingsTests
             Gui.Click(form, "btnMainStart");
             Gui.Get<NumericUpDown>(form, "numBandgap").Value = 1;
             double composition1 = Gui.Result(form, "Jsc(calc)");
+            Gui.UserClick(Gui.Get<CheckBox>(form, "chkLcol"));
+            double composition1Lcol = Gui.Result(form, "Jsc(calc)");
+            Gui.UserClick(Gui.Get<CheckBox>(form, "chkLcol"));
             Gui.Get<NumericUpDown>(form, "numBandgap").Value = 0;
             Gui.Menu(form, "mnuGraded");
             Gui.WaitFor(() => opened == 2);
@@ -242,6 +245,10 @@ public class SettingsTests
             Assert.Contains("Graded = ON", Gui.Get<TextBox>(form, "txtResult").Text);
             // A profile of 1 at every depth is the last composition throughout.
             Assert.Equal(composition1, Gui.Result(form, "Jsc(calc)"), 3);
+            // And so is its absorption coefficient, which the collection length uses.
+            Gui.UserClick(Gui.Get<CheckBox>(form, "chkLcol"));
+            Assert.Equal(composition1Lcol, Gui.Result(form, "Jsc(calc)"), 3);
+            Gui.UserClick(Gui.Get<CheckBox>(form, "chkLcol"));
 
             Gui.Click(form, "btnMainStart");
             Gui.Menu(form, "mnuGraded");
