@@ -107,7 +107,7 @@ namespace OpticalSimulator {
                 {
                     for (int j = 0; j < iY; j++)
                     {
-                        dAcor[i, j] = dAcor2[i, j] / 13d;
+                        dAcor[i, j] = dAcor2[i, j] / cpa;
                     }
                 }
 
