@@ -376,13 +376,13 @@ namespace OpticalSimulator
                 try
                 {
                     // Setting a value outside the control's range throws. The fallback writes 2 to
-                    // the control and OldOrder but 1 into mPlotOrder.
+                    // the control, OldOrder and mPlotOrder.
                     this.numOrder[a].Value = this.OldOrder[a] = (decimal)frmMain.mPlotOrder[a];
                 }
                 catch
                 {
                     this.numOrder[a].Value = this.OldOrder[a] = 2;
-                    frmMain.mPlotOrder[a] = 1;
+                    frmMain.mPlotOrder[a] = 2;
                 }
                 // The handler is attached only after the saved value is loaded, so loading does
                 // not renumber the other layers.
@@ -680,7 +680,7 @@ namespace OpticalSimulator
         //***************************************************物性値ファイルの拡張子による判別********************************************
         private void FileDecision(int num)
         {
-            string extension = Path.GetExtension(txtMatPath[num].Text);
+            string extension = Path.GetExtension(txtMatPath[num].Text).ToLowerInvariant();
             //***拡張子が.csvだった場合***
             if (extension == ".csv")
             {
@@ -751,7 +751,8 @@ namespace OpticalSimulator
         //***テキストファイルがTLかDrudeかを判別***
         private int txtJudge(int num)
         {
-            int[] a = new int[1];
+            // A file with no lines stays 1, an invalid model file.
+            int[] a = { 1 };
             try
             {
                 //***csvでの読み取り***

@@ -79,6 +79,7 @@ namespace OpticalSimulator
             }
             int yoff = 410;
             g.DrawImage(yaxis, yoff, ym, lw, yd);
+            yaxis.Dispose();
 
             //文字の記入
             Font ft = new Font("ＭＳ Ｐゴシック", 8);
@@ -178,10 +179,12 @@ namespace OpticalSimulator
             }
 
             //タイトルの記入
+            ft.Dispose();
             ft = new Font("ＭＳ Ｐゴシック", 9);
 
             g.DrawString(cap[0], ft, Brushes.Black, 80, 3);
 
+            ft.Dispose();
             ft = new Font("ＭＳ Ｐゴシック", 8);
             g.DrawString(cap[1], ft, Brushes.Black, 140, yd + 40);
 
@@ -198,8 +201,11 @@ namespace OpticalSimulator
 
             // bmp is not disposed because the picture box keeps displaying it.
             mapBmp.Dispose();
+            ft.Dispose();
             g.Dispose();
 
+            // The picture it replaces is released.
+            picBox[ip].Image?.Dispose();
             picBox[ip].Image = bmp;
         }
 
@@ -461,6 +467,7 @@ namespace OpticalSimulator
             IniFileHandler.WritePrivateProfileString("PATH", "Solar File", mSolarFile, edir);
             IniFileHandler.WritePrivateProfileString("PATH", "Experiment File", mExptFile, edir);
             IniFileHandler.WritePrivateProfileString("PATH", "Reference File", mRefFile, edir);
+            IniFileHandler.WritePrivateProfileString("PATH", "Graded Path", mGradedPath, edir);
             IniFileHandler.WritePrivateProfileString("PATH", "EQE File1", mEqeFile1, edir);
             IniFileHandler.WritePrivateProfileString("PATH", "EQE File2", mEqeFile2, edir);
 
