@@ -425,7 +425,7 @@ namespace OpticalSimulator {
             double[] jsc = new double[wlen];
 
             // jsc is cumulative: jsc[i] is the current integrated up to dl[i].
-            jsc[0] = q * (dl[0] * pnm[0] * 0.0001d / 1.98644277744e-16) * dacor[iabs][0] * (dl[1] - dl[0]) * 1000;
+            jsc[0] = q * (dl[0] * pnm[LLmax] * 0.0001d / 1.98644277744e-16) * dacor[iabs][0] * (dl[1] - dl[0]) * 1000;
             for (int i = 1; i < wlen; i++)
             {
                 jsc[i] = jsc[i - 1] + q * (dl[i] * P_nm[LLmax + i] * 0.0001d / 1.98644277744e-16) * QE_cal[i] * (dl[i + 1] - dl[i]) * 1000;

@@ -15,6 +15,16 @@ public class OptionTests
     [Fact]
     public void Option_calculation_fills_both_Jsc_charts_and_the_colour_maps()
     {
+        Gui.Answer(w =>
+        {
+            if (!(w is frmWaveLength)) return true;
+            foreach (string box in new[] { "numSimuMin", "numSimuMax", "numGrWLmax", "numJWLmax" })
+            {
+                Gui.Get<NumericUpDown>(w, box).Value = box == "numSimuMin" ? 500 : 1100;
+            }
+            Gui.Click(w, "btnOK");
+            return false;
+        });
         frmMain form = Gui.Start();
         try
         {
@@ -33,6 +43,13 @@ public class OptionTests
             // Each checked layer of the list, and the two absorber maps, get their picture.
             Assert.Equal(new[] { 0, 1, 2, 30, 31 }, Enumerable.Range(0, 32).Where(i => Gui.Get<PictureBox>(form, "picBox" + i).Image != null));
             Assert.Equal(1, frmMain.dZdt[frmMain.LAYERNUM].Cast<double>().Max(), 9);
+
+            // A range that starts above the spectrum's first wavelength.
+            Gui.Menu(form, "mnuWaveLength");
+            OptionCalc(form);
+            byWavelength = Gui.Chart(form, 3).Series["Jsc"].Points;
+            Assert.Equal(500, byWavelength.First().XValue);
+            Assert.Equal(Gui.Result(form, "Jsc(calc)"), byWavelength.Last().YValue, 2);
         }
         finally
         {
