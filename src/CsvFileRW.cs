@@ -73,7 +73,8 @@ namespace OpticalSimulator
         }
 
         /// <summary>
-        /// One comma line a row; append adds after what the file already holds.
+        /// One comma line a row, each value in the 17 digits that read back the same double ("R"
+        /// does not always); append adds after what the file already holds.
         /// </summary>
         public static void WriteCsvFile(string path, double[,] data, bool append)
         {
@@ -82,7 +83,7 @@ namespace OpticalSimulator
                 for (int i = 0; i < data.GetLength(0); i++)
                 {
                     string[] cells = new string[data.GetLength(1)];
-                    for (int j = 0; j < cells.Length; j++) cells[j] = data[i, j].ToString("R", CultureInfo.InvariantCulture);
+                    for (int j = 0; j < cells.Length; j++) cells[j] = data[i, j].ToString("G17", CultureInfo.InvariantCulture);
                     sw.WriteLine(string.Join(",", cells));
                 }
             }
