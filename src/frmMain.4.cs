@@ -436,8 +436,8 @@ namespace OpticalSimulator
         /// </summary>
         private void SetWLRange()
         {
-            // The new bounds are set first, since a Value outside the current ones throws; then
-            // the current value is pulled into [mSimuWLRange[0], mSimuWLRange[1]].
+            // The new bounds are set first, since a Value outside the current ones throws. Setting
+            // them already pulls the value inside, so the two checks below find nothing to do.
             numExtrWL.Minimum = (decimal)mSimuWLRange[0];
             numExtrWL.Maximum = (decimal)mSimuWLRange[1];
             if ((double)numExtrWL.Value < mSimuWLRange[0])
