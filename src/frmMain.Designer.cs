@@ -1,1717 +1,1078 @@
+using System;
+using System.IO;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Windows.Forms;
+using System.Collections.Generic;
+using System.Windows.Forms.DataVisualization.Charting;
+using System.Windows;
+using System.Numerics; // .NET Framework 4.0以降
+
 namespace OpticalSimulator
 {
     public partial class frmMain : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart3()
+        /// <summary>
+        /// Every control is created and its layout suspended before InitializeComponentPart2
+        /// through Part7 continue the setup.
+        /// </summary>
+        private void InitializeComponent()
         {
-            this.numEshift20.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift20.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift20.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift20.Name = "numEshift20";
-            this.numEshift20.Size = new System.Drawing.Size(45, 19);
-            this.numEshift20.TabIndex = 219;
-            this.numEshift20.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.btnMainStart = new System.Windows.Forms.Button();
+            this.txtResult = new System.Windows.Forms.TextBox();
+            this.lblStatus = new System.Windows.Forms.Label();
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.mnuFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPath = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuLoadSetup = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSaveSetup = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSettings = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuLayer = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuWaveLength = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuTool = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCreateMatFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuGraded = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAbout = new System.Windows.Forms.ToolStripMenuItem();
+            this.numThick0 = new System.Windows.Forms.NumericUpDown();
+            this.pnlThick = new System.Windows.Forms.Panel();
+            this.CPAlabel0 = new System.Windows.Forms.Label();
+            this.CPAlabel29 = new System.Windows.Forms.Label();
+            this.CPAlabel28 = new System.Windows.Forms.Label();
+            this.CPAlabel27 = new System.Windows.Forms.Label();
+            this.CPAlabel26 = new System.Windows.Forms.Label();
+            this.CPAlabel25 = new System.Windows.Forms.Label();
+            this.CPAlabel24 = new System.Windows.Forms.Label();
+            this.CPAlabel23 = new System.Windows.Forms.Label();
+            this.CPAlabel22 = new System.Windows.Forms.Label();
+            this.CPAlabel21 = new System.Windows.Forms.Label();
+            this.CPAlabel20 = new System.Windows.Forms.Label();
+            this.CPAlabel19 = new System.Windows.Forms.Label();
+            this.CPAlabel18 = new System.Windows.Forms.Label();
+            this.CPAlabel17 = new System.Windows.Forms.Label();
+            this.CPAlabel16 = new System.Windows.Forms.Label();
+            this.CPAlabel15 = new System.Windows.Forms.Label();
+            this.CPAlabel14 = new System.Windows.Forms.Label();
+            this.CPAlabel13 = new System.Windows.Forms.Label();
+            this.CPAlabel12 = new System.Windows.Forms.Label();
+            this.CPAlabel11 = new System.Windows.Forms.Label();
+            this.CPAlabel10 = new System.Windows.Forms.Label();
+            this.CPAlabel9 = new System.Windows.Forms.Label();
+            this.CPAlabel8 = new System.Windows.Forms.Label();
+            this.CPAlabel7 = new System.Windows.Forms.Label();
+            this.CPAlabel6 = new System.Windows.Forms.Label();
+            this.CPAlabel5 = new System.Windows.Forms.Label();
+            this.CPAlabel4 = new System.Windows.Forms.Label();
+            this.CPAlabel3 = new System.Windows.Forms.Label();
+            this.CPAlabel2 = new System.Windows.Forms.Label();
+            this.CPAlabel1 = new System.Windows.Forms.Label();
+            this.lblInter29 = new System.Windows.Forms.Label();
+            this.lblInter28 = new System.Windows.Forms.Label();
+            this.lblInter27 = new System.Windows.Forms.Label();
+            this.lblInter26 = new System.Windows.Forms.Label();
+            this.lblInter25 = new System.Windows.Forms.Label();
+            this.lblInter24 = new System.Windows.Forms.Label();
+            this.lblInter23 = new System.Windows.Forms.Label();
+            this.lblInter22 = new System.Windows.Forms.Label();
+            this.lblInter21 = new System.Windows.Forms.Label();
+            this.lblInter20 = new System.Windows.Forms.Label();
+            this.lblInter19 = new System.Windows.Forms.Label();
+            this.lblInter18 = new System.Windows.Forms.Label();
+            this.lblInter17 = new System.Windows.Forms.Label();
+            this.lblInter16 = new System.Windows.Forms.Label();
+            this.lblInter15 = new System.Windows.Forms.Label();
+            this.lblInter14 = new System.Windows.Forms.Label();
+            this.lblInter13 = new System.Windows.Forms.Label();
+            this.lblInter12 = new System.Windows.Forms.Label();
+            this.lblInter11 = new System.Windows.Forms.Label();
+            this.lblInter10 = new System.Windows.Forms.Label();
+            this.lblInter9 = new System.Windows.Forms.Label();
+            this.lblInter8 = new System.Windows.Forms.Label();
+            this.lblInter7 = new System.Windows.Forms.Label();
+            this.lblInter6 = new System.Windows.Forms.Label();
+            this.lblInter5 = new System.Windows.Forms.Label();
+            this.lblInter4 = new System.Windows.Forms.Label();
+            this.lblInter3 = new System.Windows.Forms.Label();
+            this.lblInter2 = new System.Windows.Forms.Label();
+            this.lblInter1 = new System.Windows.Forms.Label();
+            this.lblInter0 = new System.Windows.Forms.Label();
+            this.numEshift29 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift28 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift27 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift26 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift25 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift24 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift23 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift22 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift21 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift20 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift19 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift18 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift17 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift16 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift15 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift14 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift13 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift12 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift11 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift10 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift9 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift8 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift7 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift6 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift5 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift4 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift3 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift2 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift1 = new System.Windows.Forms.NumericUpDown();
+            this.numEshift0 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat29 = new System.Windows.Forms.Label();
+            this.lblAbs29 = new System.Windows.Forms.Label();
+            this.trbThick29 = new System.Windows.Forms.TrackBar();
+            this.lblOrder29 = new System.Windows.Forms.Label();
+            this.label72 = new System.Windows.Forms.Label();
+            this.numThick29 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision29 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat28 = new System.Windows.Forms.Label();
+            this.lblAbs28 = new System.Windows.Forms.Label();
+            this.trbThick28 = new System.Windows.Forms.TrackBar();
+            this.lblOrder28 = new System.Windows.Forms.Label();
+            this.label76 = new System.Windows.Forms.Label();
+            this.numThick28 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision28 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat27 = new System.Windows.Forms.Label();
+            this.lblAbs27 = new System.Windows.Forms.Label();
+            this.trbThick27 = new System.Windows.Forms.TrackBar();
+            this.lblOrder27 = new System.Windows.Forms.Label();
+            this.label80 = new System.Windows.Forms.Label();
+            this.numThick27 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision27 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat26 = new System.Windows.Forms.Label();
+            this.lblAbs26 = new System.Windows.Forms.Label();
+            this.trbThick26 = new System.Windows.Forms.TrackBar();
+            this.lblOrder26 = new System.Windows.Forms.Label();
+            this.label84 = new System.Windows.Forms.Label();
+            this.numThick26 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision26 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat25 = new System.Windows.Forms.Label();
+            this.lblAbs25 = new System.Windows.Forms.Label();
+            this.trbThick25 = new System.Windows.Forms.TrackBar();
+            this.lblOrder25 = new System.Windows.Forms.Label();
+            this.label88 = new System.Windows.Forms.Label();
+            this.numThick25 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision25 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat24 = new System.Windows.Forms.Label();
+            this.lblAbs24 = new System.Windows.Forms.Label();
+            this.trbThick24 = new System.Windows.Forms.TrackBar();
+            this.lblOrder24 = new System.Windows.Forms.Label();
+            this.label92 = new System.Windows.Forms.Label();
+            this.numThick24 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision24 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat23 = new System.Windows.Forms.Label();
+            this.lblAbs23 = new System.Windows.Forms.Label();
+            this.trbThick23 = new System.Windows.Forms.TrackBar();
+            this.lblOrder23 = new System.Windows.Forms.Label();
+            this.label96 = new System.Windows.Forms.Label();
+            this.numThick23 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision23 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat22 = new System.Windows.Forms.Label();
+            this.lblAbs22 = new System.Windows.Forms.Label();
+            this.trbThick22 = new System.Windows.Forms.TrackBar();
+            this.lblOrder22 = new System.Windows.Forms.Label();
+            this.label100 = new System.Windows.Forms.Label();
+            this.numThick22 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision22 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat21 = new System.Windows.Forms.Label();
+            this.lblAbs21 = new System.Windows.Forms.Label();
+            this.trbThick21 = new System.Windows.Forms.TrackBar();
+            this.lblOrder21 = new System.Windows.Forms.Label();
+            this.label104 = new System.Windows.Forms.Label();
+            this.numThick21 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision21 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat20 = new System.Windows.Forms.Label();
+            this.lblAbs20 = new System.Windows.Forms.Label();
+            this.trbThick20 = new System.Windows.Forms.TrackBar();
+            this.lblOrder20 = new System.Windows.Forms.Label();
+            this.label108 = new System.Windows.Forms.Label();
+            this.numThick20 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision20 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat19 = new System.Windows.Forms.Label();
+            this.lblAbs19 = new System.Windows.Forms.Label();
+            this.trbThick19 = new System.Windows.Forms.TrackBar();
+            this.lblOrder19 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
+            this.numThick19 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision19 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat18 = new System.Windows.Forms.Label();
+            this.lblAbs18 = new System.Windows.Forms.Label();
+            this.trbThick18 = new System.Windows.Forms.TrackBar();
+            this.lblOrder18 = new System.Windows.Forms.Label();
+            this.label64 = new System.Windows.Forms.Label();
+            this.numThick18 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision18 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat17 = new System.Windows.Forms.Label();
+            this.lblAbs17 = new System.Windows.Forms.Label();
+            this.trbThick17 = new System.Windows.Forms.TrackBar();
+            this.lblOrder17 = new System.Windows.Forms.Label();
+            this.label68 = new System.Windows.Forms.Label();
+            this.numThick17 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision17 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat16 = new System.Windows.Forms.Label();
+            this.lblAbs16 = new System.Windows.Forms.Label();
+            this.trbThick16 = new System.Windows.Forms.TrackBar();
+            this.lblOrder16 = new System.Windows.Forms.Label();
+            this.label56 = new System.Windows.Forms.Label();
+            this.numThick16 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision16 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat15 = new System.Windows.Forms.Label();
+            this.lblAbs15 = new System.Windows.Forms.Label();
+            this.trbThick15 = new System.Windows.Forms.TrackBar();
+            this.lblOrder15 = new System.Windows.Forms.Label();
+            this.label52 = new System.Windows.Forms.Label();
+            this.numThick15 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision15 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat14 = new System.Windows.Forms.Label();
+            this.lblAbs14 = new System.Windows.Forms.Label();
+            this.trbThick14 = new System.Windows.Forms.TrackBar();
+            this.lblOrder14 = new System.Windows.Forms.Label();
+            this.label48 = new System.Windows.Forms.Label();
+            this.numThick14 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision14 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat13 = new System.Windows.Forms.Label();
+            this.lblAbs13 = new System.Windows.Forms.Label();
+            this.trbThick13 = new System.Windows.Forms.TrackBar();
+            this.lblOrder13 = new System.Windows.Forms.Label();
+            this.label44 = new System.Windows.Forms.Label();
+            this.numThick13 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision13 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat12 = new System.Windows.Forms.Label();
+            this.lblAbs12 = new System.Windows.Forms.Label();
+            this.trbThick12 = new System.Windows.Forms.TrackBar();
+            this.lblOrder12 = new System.Windows.Forms.Label();
+            this.label40 = new System.Windows.Forms.Label();
+            this.numThick12 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision12 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat11 = new System.Windows.Forms.Label();
+            this.lblAbs11 = new System.Windows.Forms.Label();
+            this.trbThick11 = new System.Windows.Forms.TrackBar();
+            this.lblOrder11 = new System.Windows.Forms.Label();
+            this.label39 = new System.Windows.Forms.Label();
+            this.numThick11 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision11 = new System.Windows.Forms.NumericUpDown();
+            this.lblMat10 = new System.Windows.Forms.Label();
+            this.lblAbs10 = new System.Windows.Forms.Label();
+            this.trbThick10 = new System.Windows.Forms.TrackBar();
+            this.lblOrder10 = new System.Windows.Forms.Label();
+            this.label38 = new System.Windows.Forms.Label();
+            this.numThick10 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision10 = new System.Windows.Forms.NumericUpDown();
+            this.trbThick1 = new System.Windows.Forms.TrackBar();
+            this.trbThick0 = new System.Windows.Forms.TrackBar();
+            this.lblAbs1 = new System.Windows.Forms.Label();
+            this.trbThick2 = new System.Windows.Forms.TrackBar();
+            this.lblMat9 = new System.Windows.Forms.Label();
+            this.lblMat8 = new System.Windows.Forms.Label();
+            this.lblMat7 = new System.Windows.Forms.Label();
+            this.lblMat6 = new System.Windows.Forms.Label();
+            this.lblMat5 = new System.Windows.Forms.Label();
+            this.lblMat4 = new System.Windows.Forms.Label();
+            this.lblMat3 = new System.Windows.Forms.Label();
+            this.lblMat2 = new System.Windows.Forms.Label();
+            this.lblMat1 = new System.Windows.Forms.Label();
+            this.lblAbs9 = new System.Windows.Forms.Label();
+            this.lblAbs8 = new System.Windows.Forms.Label();
+            this.lblAbs7 = new System.Windows.Forms.Label();
+            this.lblAbs6 = new System.Windows.Forms.Label();
+            this.lblAbs5 = new System.Windows.Forms.Label();
+            this.lblAbs4 = new System.Windows.Forms.Label();
+            this.lblAbs3 = new System.Windows.Forms.Label();
+            this.lblAbs2 = new System.Windows.Forms.Label();
+            this.lblAbs0 = new System.Windows.Forms.Label();
+            this.lblMat0 = new System.Windows.Forms.Label();
+            this.trbThick9 = new System.Windows.Forms.TrackBar();
+            this.trbThick8 = new System.Windows.Forms.TrackBar();
+            this.trbThick7 = new System.Windows.Forms.TrackBar();
+            this.trbThick6 = new System.Windows.Forms.TrackBar();
+            this.trbThick5 = new System.Windows.Forms.TrackBar();
+            this.lblOrder9 = new System.Windows.Forms.Label();
+            this.lblOrder8 = new System.Windows.Forms.Label();
+            this.lblOrder7 = new System.Windows.Forms.Label();
+            this.lblOrder6 = new System.Windows.Forms.Label();
+            this.lblOrder5 = new System.Windows.Forms.Label();
+            this.lblOrder4 = new System.Windows.Forms.Label();
+            this.lblOrder3 = new System.Windows.Forms.Label();
+            this.lblOrder2 = new System.Windows.Forms.Label();
+            this.lblOrder1 = new System.Windows.Forms.Label();
+            this.lblOrder0 = new System.Windows.Forms.Label();
+            this.trbThick4 = new System.Windows.Forms.TrackBar();
+            this.trbThick3 = new System.Windows.Forms.TrackBar();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.numThick9 = new System.Windows.Forms.NumericUpDown();
+            this.numThick8 = new System.Windows.Forms.NumericUpDown();
+            this.numThick7 = new System.Windows.Forms.NumericUpDown();
+            this.numThick6 = new System.Windows.Forms.NumericUpDown();
+            this.numThick5 = new System.Windows.Forms.NumericUpDown();
+            this.numThick4 = new System.Windows.Forms.NumericUpDown();
+            this.numThick3 = new System.Windows.Forms.NumericUpDown();
+            this.numThick2 = new System.Windows.Forms.NumericUpDown();
+            this.numThick1 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision9 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision8 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision7 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision6 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision5 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision4 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision3 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision2 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision1 = new System.Windows.Forms.NumericUpDown();
+            this.numDivision0 = new System.Windows.Forms.NumericUpDown();
+            this.lblThickness = new System.Windows.Forms.Label();
+            this.numLcol = new System.Windows.Forms.NumericUpDown();
+            this.numBandgap = new System.Windows.Forms.NumericUpDown();
+            this.barPrgrs = new System.Windows.Forms.ProgressBar();
+            this.lblRun = new System.Windows.Forms.Label();
+            this.lblWLRange = new System.Windows.Forms.Label();
+            this.trbLcol = new System.Windows.Forms.TrackBar();
+            this.trbBandgap = new System.Windows.Forms.TrackBar();
+            this.chart0 = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart1 = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.lblGrWLmax = new System.Windows.Forms.Label();
+            this.chart2 = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart3 = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart4 = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart5 = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.btnMainSave = new System.Windows.Forms.Button();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabPage00 = new System.Windows.Forms.TabPage();
+            this.label28 = new System.Windows.Forms.Label();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.Tdnum = new System.Windows.Forms.NumericUpDown();
+            this.Tandem = new System.Windows.Forms.CheckBox();
+            this.MSEresult = new System.Windows.Forms.TextBox();
+            this.label24 = new System.Windows.Forms.Label();
+            this.label63 = new System.Windows.Forms.Label();
+            this.grpRflctScale = new System.Windows.Forms.GroupBox();
+            this.numXScaleMax = new System.Windows.Forms.NumericUpDown();
+            this.numXScaleMin = new System.Windows.Forms.NumericUpDown();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label35 = new System.Windows.Forms.Label();
+            this.label34 = new System.Windows.Forms.Label();
+            this.numYScaleMin = new System.Windows.Forms.NumericUpDown();
+            this.label2 = new System.Windows.Forms.Label();
+            this.numYScaleMax = new System.Windows.Forms.NumericUpDown();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.chkLcol = new System.Windows.Forms.CheckBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.GradedModel = new System.Windows.Forms.Label();
+            this.chkGraded = new System.Windows.Forms.CheckBox();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.rdbIntg4 = new System.Windows.Forms.RadioButton();
+            this.rdbIntg3 = new System.Windows.Forms.RadioButton();
+            this.rdbIntg0 = new System.Windows.Forms.RadioButton();
+            this.rdbIntg2 = new System.Windows.Forms.RadioButton();
+            this.rdbIntg1 = new System.Windows.Forms.RadioButton();
+            this.grpRflctPlot = new System.Windows.Forms.GroupBox();
+            this.chkRflctPlot4 = new System.Windows.Forms.CheckBox();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.chkRflctPlot0 = new System.Windows.Forms.CheckBox();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.chkRflctPlot3 = new System.Windows.Forms.CheckBox();
+            this.chkRflctPlot2 = new System.Windows.Forms.CheckBox();
+            this.chkRflctPlot1 = new System.Windows.Forms.CheckBox();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.trbRatio = new System.Windows.Forms.TrackBar();
+            this.numRatio = new System.Windows.Forms.NumericUpDown();
+            this.label27 = new System.Windows.Forms.Label();
+            this.grpExtrm = new System.Windows.Forms.GroupBox();
+            this.btnExtrAdd = new System.Windows.Forms.Button();
+            this.btnExtrRemove = new System.Windows.Forms.Button();
+            this.cboExtrPoints = new System.Windows.Forms.ComboBox();
+            this.label33 = new System.Windows.Forms.Label();
+            this.label29 = new System.Windows.Forms.Label();
+            this.numExtrWL = new System.Windows.Forms.NumericUpDown();
+            this.numExtrRflct = new System.Windows.Forms.NumericUpDown();
+            this.label30 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label26 = new System.Windows.Forms.Label();
+            this.tabControl4 = new System.Windows.Forms.TabControl();
+            this.tabPage30 = new System.Windows.Forms.TabPage();
+            this.tabPage31 = new System.Windows.Forms.TabPage();
+            this.tabPage01 = new System.Windows.Forms.TabPage();
+            this.lblQeWLmax = new System.Windows.Forms.Label();
+            this.lblJWLmax = new System.Windows.Forms.Label();
+            this.label25 = new System.Windows.Forms.Label();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.chkMat20 = new System.Windows.Forms.CheckBox();
+            this.chkMat29 = new System.Windows.Forms.CheckBox();
+            this.chkMat21 = new System.Windows.Forms.CheckBox();
+            this.label50 = new System.Windows.Forms.Label();
+            this.label51 = new System.Windows.Forms.Label();
+            this.label53 = new System.Windows.Forms.Label();
+            this.label54 = new System.Windows.Forms.Label();
+            this.label55 = new System.Windows.Forms.Label();
+            this.label57 = new System.Windows.Forms.Label();
+            this.label58 = new System.Windows.Forms.Label();
+            this.label59 = new System.Windows.Forms.Label();
+            this.label61 = new System.Windows.Forms.Label();
+            this.label62 = new System.Windows.Forms.Label();
+            this.chkMat28 = new System.Windows.Forms.CheckBox();
+            this.chkMat22 = new System.Windows.Forms.CheckBox();
+            this.chkMat27 = new System.Windows.Forms.CheckBox();
+            this.chkMat23 = new System.Windows.Forms.CheckBox();
+            this.chkMat26 = new System.Windows.Forms.CheckBox();
+            this.chkMat24 = new System.Windows.Forms.CheckBox();
+            this.chkMat25 = new System.Windows.Forms.CheckBox();
+            this.chkMat10 = new System.Windows.Forms.CheckBox();
+            this.chkMat19 = new System.Windows.Forms.CheckBox();
+            this.chkMat11 = new System.Windows.Forms.CheckBox();
+            this.label31 = new System.Windows.Forms.Label();
+            this.label36 = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
+            this.label41 = new System.Windows.Forms.Label();
+            this.label42 = new System.Windows.Forms.Label();
+            this.label43 = new System.Windows.Forms.Label();
+            this.label45 = new System.Windows.Forms.Label();
+            this.label46 = new System.Windows.Forms.Label();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
+            this.chkMat18 = new System.Windows.Forms.CheckBox();
+            this.chkMat12 = new System.Windows.Forms.CheckBox();
+            this.chkMat17 = new System.Windows.Forms.CheckBox();
+            this.chkMat13 = new System.Windows.Forms.CheckBox();
+            this.chkMat16 = new System.Windows.Forms.CheckBox();
+            this.chkMat14 = new System.Windows.Forms.CheckBox();
+            this.chkMat15 = new System.Windows.Forms.CheckBox();
+            this.chkMat0 = new System.Windows.Forms.CheckBox();
+            this.chkMat9 = new System.Windows.Forms.CheckBox();
+            this.chkMat1 = new System.Windows.Forms.CheckBox();
+            this.label23 = new System.Windows.Forms.Label();
+            this.label22 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.chkMat8 = new System.Windows.Forms.CheckBox();
+            this.chkMat2 = new System.Windows.Forms.CheckBox();
+            this.chkMat7 = new System.Windows.Forms.CheckBox();
+            this.chkMat3 = new System.Windows.Forms.CheckBox();
+            this.chkMat6 = new System.Windows.Forms.CheckBox();
+            this.chkMat4 = new System.Windows.Forms.CheckBox();
+            this.chkMat5 = new System.Windows.Forms.CheckBox();
+            this.btnOptionSave = new System.Windows.Forms.Button();
+            this.btnOptionStart = new System.Windows.Forms.Button();
+            this.tabControl2 = new System.Windows.Forms.TabControl();
+            this.tabPage10 = new System.Windows.Forms.TabPage();
+            this.tabPage11 = new System.Windows.Forms.TabPage();
+            this.picBox30 = new System.Windows.Forms.PictureBox();
+            this.picBox31 = new System.Windows.Forms.PictureBox();
+            this.tabPage12 = new System.Windows.Forms.TabPage();
+            this.tabControl3 = new System.Windows.Forms.TabControl();
+            this.tabPage20 = new System.Windows.Forms.TabPage();
+            this.picBox0 = new System.Windows.Forms.PictureBox();
+            this.tabPage21 = new System.Windows.Forms.TabPage();
+            this.picBox1 = new System.Windows.Forms.PictureBox();
+            this.tabPage22 = new System.Windows.Forms.TabPage();
+            this.picBox2 = new System.Windows.Forms.PictureBox();
+            this.tabPage23 = new System.Windows.Forms.TabPage();
+            this.picBox3 = new System.Windows.Forms.PictureBox();
+            this.tabPage24 = new System.Windows.Forms.TabPage();
+            this.picBox4 = new System.Windows.Forms.PictureBox();
+            this.tabPage25 = new System.Windows.Forms.TabPage();
+            this.picBox5 = new System.Windows.Forms.PictureBox();
+            this.tabPage26 = new System.Windows.Forms.TabPage();
+            this.picBox6 = new System.Windows.Forms.PictureBox();
+            this.tabPage27 = new System.Windows.Forms.TabPage();
+            this.picBox7 = new System.Windows.Forms.PictureBox();
+            this.tabPage28 = new System.Windows.Forms.TabPage();
+            this.picBox8 = new System.Windows.Forms.PictureBox();
+            this.tabPage29 = new System.Windows.Forms.TabPage();
+            this.picBox9 = new System.Windows.Forms.PictureBox();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.picBox10 = new System.Windows.Forms.PictureBox();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.picBox11 = new System.Windows.Forms.PictureBox();
+            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.picBox12 = new System.Windows.Forms.PictureBox();
+            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.picBox13 = new System.Windows.Forms.PictureBox();
+            this.tabPage5 = new System.Windows.Forms.TabPage();
+            this.picBox14 = new System.Windows.Forms.PictureBox();
+            this.tabPage6 = new System.Windows.Forms.TabPage();
+            this.picBox15 = new System.Windows.Forms.PictureBox();
+            this.tabPage7 = new System.Windows.Forms.TabPage();
+            this.picBox16 = new System.Windows.Forms.PictureBox();
+            this.tabPage8 = new System.Windows.Forms.TabPage();
+            this.picBox17 = new System.Windows.Forms.PictureBox();
+            this.tabPage9 = new System.Windows.Forms.TabPage();
+            this.picBox18 = new System.Windows.Forms.PictureBox();
+            this.tabPage13 = new System.Windows.Forms.TabPage();
+            this.picBox19 = new System.Windows.Forms.PictureBox();
+            this.tabPage14 = new System.Windows.Forms.TabPage();
+            this.picBox20 = new System.Windows.Forms.PictureBox();
+            this.tabPage15 = new System.Windows.Forms.TabPage();
+            this.picBox21 = new System.Windows.Forms.PictureBox();
+            this.tabPage16 = new System.Windows.Forms.TabPage();
+            this.picBox22 = new System.Windows.Forms.PictureBox();
+            this.tabPage17 = new System.Windows.Forms.TabPage();
+            this.picBox23 = new System.Windows.Forms.PictureBox();
+            this.tabPage18 = new System.Windows.Forms.TabPage();
+            this.picBox24 = new System.Windows.Forms.PictureBox();
+            this.tabPage19 = new System.Windows.Forms.TabPage();
+            this.picBox25 = new System.Windows.Forms.PictureBox();
+            this.tabPage32 = new System.Windows.Forms.TabPage();
+            this.picBox26 = new System.Windows.Forms.PictureBox();
+            this.tabPage33 = new System.Windows.Forms.TabPage();
+            this.picBox27 = new System.Windows.Forms.PictureBox();
+            this.tabPage34 = new System.Windows.Forms.TabPage();
+            this.picBox28 = new System.Windows.Forms.PictureBox();
+            this.tabPage35 = new System.Windows.Forms.TabPage();
+            this.picBox29 = new System.Windows.Forms.PictureBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.ofdSetup = new System.Windows.Forms.OpenFileDialog();
+            this.sfdSetup = new System.Windows.Forms.SaveFileDialog();
+            this.menuStrip1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick0)).BeginInit();
+            this.pnlThick.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift29)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift28)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift27)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift25)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift24)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numEshift0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick29)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick29)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision29)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick28)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick28)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision28)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick27)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick27)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision27)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick25)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick25)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision25)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick24)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick24)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision24)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbThick3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numThick1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numDivision0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numLcol)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numBandgap)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbLcol)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trbBandgap)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart5)).BeginInit();
+            this.tabControl1.SuspendLayout();
+            this.tabPage00.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.Tdnum)).BeginInit();
+            this.grpRflctScale.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numXScaleMax)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numXScaleMin)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numYScaleMin)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numYScaleMax)).BeginInit();
+            this.groupBox3.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.grpRflctPlot.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trbRatio)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numRatio)).BeginInit();
+            this.grpExtrm.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numExtrWL)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numExtrRflct)).BeginInit();
+            this.tabControl4.SuspendLayout();
+            this.tabPage30.SuspendLayout();
+            this.tabPage31.SuspendLayout();
+            this.tabPage01.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.tabControl2.SuspendLayout();
+            this.tabPage10.SuspendLayout();
+            this.tabPage11.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox30)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox31)).BeginInit();
+            this.tabPage12.SuspendLayout();
+            this.tabControl3.SuspendLayout();
+            this.tabPage20.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox0)).BeginInit();
+            this.tabPage21.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox1)).BeginInit();
+            this.tabPage22.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox2)).BeginInit();
+            this.tabPage23.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox3)).BeginInit();
+            this.tabPage24.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox4)).BeginInit();
+            this.tabPage25.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox5)).BeginInit();
+            this.tabPage26.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox6)).BeginInit();
+            this.tabPage27.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox7)).BeginInit();
+            this.tabPage28.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox8)).BeginInit();
+            this.tabPage29.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox9)).BeginInit();
+            this.tabPage1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox10)).BeginInit();
+            this.tabPage2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox11)).BeginInit();
+            this.tabPage3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox12)).BeginInit();
+            this.tabPage4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox13)).BeginInit();
+            this.tabPage5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox14)).BeginInit();
+            this.tabPage6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox15)).BeginInit();
+            this.tabPage7.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox16)).BeginInit();
+            this.tabPage8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox17)).BeginInit();
+            this.tabPage9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox18)).BeginInit();
+            this.tabPage13.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox19)).BeginInit();
+            this.tabPage14.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox20)).BeginInit();
+            this.tabPage15.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox21)).BeginInit();
+            this.tabPage16.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox22)).BeginInit();
+            this.tabPage17.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox23)).BeginInit();
+            this.tabPage18.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox24)).BeginInit();
+            this.tabPage19.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox25)).BeginInit();
+            this.tabPage32.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox26)).BeginInit();
+            this.tabPage33.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox27)).BeginInit();
+            this.tabPage34.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox28)).BeginInit();
+            this.tabPage35.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picBox29)).BeginInit();
+            this.SuspendLayout();
             // 
-            // numEshift19
+            // btnMainStart
             // 
-            this.numEshift19.DecimalPlaces = 2;
-            this.numEshift19.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift19.Location = new System.Drawing.Point(260, 916);
-            this.numEshift19.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift19.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift19.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift19.Name = "numEshift19";
-            this.numEshift19.Size = new System.Drawing.Size(45, 19);
-            this.numEshift19.TabIndex = 218;
-            this.numEshift19.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.btnMainStart.Location = new System.Drawing.Point(992, 6);
+            this.btnMainStart.Margin = new System.Windows.Forms.Padding(2);
+            this.btnMainStart.Name = "btnMainStart";
+            this.btnMainStart.Size = new System.Drawing.Size(80, 27);
+            this.btnMainStart.TabIndex = 0;
+            this.btnMainStart.TabStop = false;
+            this.btnMainStart.Text = "Start";
+            this.btnMainStart.UseVisualStyleBackColor = true;
+            this.btnMainStart.Click += new System.EventHandler(this.btnMainStart_Click);
             // 
-            // numEshift18
+            // txtResult
             // 
-            this.numEshift18.DecimalPlaces = 2;
-            this.numEshift18.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift18.Location = new System.Drawing.Point(260, 868);
-            this.numEshift18.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift18.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift18.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift18.Name = "numEshift18";
-            this.numEshift18.Size = new System.Drawing.Size(45, 19);
-            this.numEshift18.TabIndex = 217;
-            this.numEshift18.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtResult.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtResult.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.txtResult.Location = new System.Drawing.Point(831, 435);
+            this.txtResult.Margin = new System.Windows.Forms.Padding(2);
+            this.txtResult.Multiline = true;
+            this.txtResult.Name = "txtResult";
+            this.txtResult.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtResult.Size = new System.Drawing.Size(168, 140);
+            this.txtResult.TabIndex = 1;
+            this.txtResult.Text = "  < Jsc Results [mA/cm2] > ";
             // 
-            // numEshift17
+            // lblStatus
             // 
-            this.numEshift17.DecimalPlaces = 2;
-            this.numEshift17.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift17.Location = new System.Drawing.Point(260, 820);
-            this.numEshift17.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift17.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift17.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift17.Name = "numEshift17";
-            this.numEshift17.Size = new System.Drawing.Size(45, 19);
-            this.numEshift17.TabIndex = 216;
-            this.numEshift17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblStatus.AutoSize = true;
+            this.lblStatus.Location = new System.Drawing.Point(829, 421);
+            this.lblStatus.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblStatus.Name = "lblStatus";
+            this.lblStatus.Size = new System.Drawing.Size(95, 12);
+            this.lblStatus.TabIndex = 2;
+            this.lblStatus.Text = "Simulation Result";
             // 
-            // numEshift16
+            // menuStrip1
             // 
-            this.numEshift16.DecimalPlaces = 2;
-            this.numEshift16.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift16.Location = new System.Drawing.Point(260, 772);
-            this.numEshift16.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift16.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift16.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift16.Name = "numEshift16";
-            this.numEshift16.Size = new System.Drawing.Size(45, 19);
-            this.numEshift16.TabIndex = 215;
-            this.numEshift16.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.menuStrip1.ImageScalingSize = new System.Drawing.Size(20, 20);
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuFile,
+            this.mnuSettings,
+            this.mnuTool,
+            this.helpToolStripMenuItem});
+            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.Padding = new System.Windows.Forms.Padding(4, 2, 0, 2);
+            this.menuStrip1.Size = new System.Drawing.Size(1184, 26);
+            this.menuStrip1.TabIndex = 6;
+            this.menuStrip1.Text = "menuStrip1";
             // 
-            // numEshift15
+            // mnuFile
             // 
-            this.numEshift15.DecimalPlaces = 2;
-            this.numEshift15.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift15.Location = new System.Drawing.Point(260, 724);
-            this.numEshift15.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift15.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift15.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift15.Name = "numEshift15";
-            this.numEshift15.Size = new System.Drawing.Size(45, 19);
-            this.numEshift15.TabIndex = 214;
-            this.numEshift15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.mnuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuPath,
+            this.mnuLoadSetup,
+            this.mnuSaveSetup});
+            this.mnuFile.Name = "mnuFile";
+            this.mnuFile.Size = new System.Drawing.Size(57, 22);
+            this.mnuFile.Text = "File(&F)";
             // 
-            // numEshift14
+            // mnuPath
             // 
-            this.numEshift14.DecimalPlaces = 2;
-            this.numEshift14.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift14.Location = new System.Drawing.Point(260, 676);
-            this.numEshift14.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift14.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift14.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift14.Name = "numEshift14";
-            this.numEshift14.Size = new System.Drawing.Size(45, 19);
-            this.numEshift14.TabIndex = 213;
-            this.numEshift14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.mnuPath.Name = "mnuPath";
+            this.mnuPath.Size = new System.Drawing.Size(155, 22);
+            this.mnuPath.Text = "File Select...";
+            this.mnuPath.Click += new System.EventHandler(this.mnuPath_Click);
             // 
-            // numEshift13
+            // mnuLoadSetup
             // 
-            this.numEshift13.DecimalPlaces = 2;
-            this.numEshift13.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift13.Location = new System.Drawing.Point(260, 628);
-            this.numEshift13.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift13.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift13.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift13.Name = "numEshift13";
-            this.numEshift13.Size = new System.Drawing.Size(45, 19);
-            this.numEshift13.TabIndex = 212;
-            this.numEshift13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.mnuLoadSetup.Name = "mnuLoadSetup";
+            this.mnuLoadSetup.Size = new System.Drawing.Size(155, 22);
+            this.mnuLoadSetup.Text = "Load Setup...";
+            this.mnuLoadSetup.Click += new System.EventHandler(this.mnuLoadSetup_Click);
             // 
-            // numEshift12
+            // mnuSaveSetup
             // 
-            this.numEshift12.DecimalPlaces = 2;
-            this.numEshift12.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift12.Location = new System.Drawing.Point(260, 580);
-            this.numEshift12.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift12.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift12.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift12.Name = "numEshift12";
-            this.numEshift12.Size = new System.Drawing.Size(45, 19);
-            this.numEshift12.TabIndex = 211;
-            this.numEshift12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.mnuSaveSetup.Name = "mnuSaveSetup";
+            this.mnuSaveSetup.Size = new System.Drawing.Size(155, 22);
+            this.mnuSaveSetup.Text = "Save Setup...";
+            this.mnuSaveSetup.Click += new System.EventHandler(this.mnuSaveSetup_Click);
             // 
-            // numEshift11
+            // mnuSettings
             // 
-            this.numEshift11.DecimalPlaces = 2;
-            this.numEshift11.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift11.Location = new System.Drawing.Point(260, 532);
-            this.numEshift11.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift11.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift11.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift11.Name = "numEshift11";
-            this.numEshift11.Size = new System.Drawing.Size(45, 19);
-            this.numEshift11.TabIndex = 210;
-            this.numEshift11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.mnuSettings.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuLayer,
+            this.mnuWaveLength});
+            this.mnuSettings.Name = "mnuSettings";
+            this.mnuSettings.Size = new System.Drawing.Size(72, 22);
+            this.mnuSettings.Text = "Setup(&S)";
             // 
-            // numEshift10
+            // mnuLayer
             // 
-            this.numEshift10.DecimalPlaces = 2;
-            this.numEshift10.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift10.Location = new System.Drawing.Point(260, 484);
-            this.numEshift10.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift10.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift10.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift10.Name = "numEshift10";
-            this.numEshift10.Size = new System.Drawing.Size(45, 19);
-            this.numEshift10.TabIndex = 209;
-            this.numEshift10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.mnuLayer.Name = "mnuLayer";
+            this.mnuLayer.Size = new System.Drawing.Size(159, 22);
+            this.mnuLayer.Text = "Layer Model...";
+            this.mnuLayer.Click += new System.EventHandler(this.mnuLayer_Click);
             // 
-            // numEshift9
+            // mnuWaveLength
             // 
-            this.numEshift9.DecimalPlaces = 2;
-            this.numEshift9.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift9.Location = new System.Drawing.Point(260, 436);
-            this.numEshift9.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift9.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift9.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift9.Name = "numEshift9";
-            this.numEshift9.Size = new System.Drawing.Size(45, 19);
-            this.numEshift9.TabIndex = 208;
-            this.numEshift9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.mnuWaveLength.Name = "mnuWaveLength";
+            this.mnuWaveLength.Size = new System.Drawing.Size(159, 22);
+            this.mnuWaveLength.Text = "Wavelength...";
+            this.mnuWaveLength.Click += new System.EventHandler(this.mnuWaveLength_Click);
             // 
-            // numEshift8
+            // mnuTool
             // 
-            this.numEshift8.DecimalPlaces = 2;
-            this.numEshift8.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift8.Location = new System.Drawing.Point(260, 388);
-            this.numEshift8.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift8.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift8.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift8.Name = "numEshift8";
-            this.numEshift8.Size = new System.Drawing.Size(45, 19);
-            this.numEshift8.TabIndex = 207;
-            this.numEshift8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.mnuTool.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuCreateMatFile,
+            this.mnuGraded});
+            this.mnuTool.Name = "mnuTool";
+            this.mnuTool.Size = new System.Drawing.Size(68, 22);
+            this.mnuTool.Text = "Tools(&T)";
             // 
-            // numEshift7
+            // mnuCreateMatFile
             // 
-            this.numEshift7.DecimalPlaces = 2;
-            this.numEshift7.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift7.Location = new System.Drawing.Point(260, 340);
-            this.numEshift7.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift7.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift7.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift7.Name = "numEshift7";
-            this.numEshift7.Size = new System.Drawing.Size(45, 19);
-            this.numEshift7.TabIndex = 206;
-            this.numEshift7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.mnuCreateMatFile.Name = "mnuCreateMatFile";
+            this.mnuCreateMatFile.Size = new System.Drawing.Size(141, 22);
+            this.mnuCreateMatFile.Text = "Materials...";
+            this.mnuCreateMatFile.Click += new System.EventHandler(this.mnuCreateMatFile_Click);
             // 
-            // numEshift6
+            // mnuGraded
             // 
-            this.numEshift6.DecimalPlaces = 2;
-            this.numEshift6.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift6.Location = new System.Drawing.Point(260, 292);
-            this.numEshift6.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift6.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift6.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift6.Name = "numEshift6";
-            this.numEshift6.Size = new System.Drawing.Size(45, 19);
-            this.numEshift6.TabIndex = 205;
-            this.numEshift6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.mnuGraded.Name = "mnuGraded";
+            this.mnuGraded.Size = new System.Drawing.Size(141, 22);
+            this.mnuGraded.Text = "Graded...";
+            this.mnuGraded.Click += new System.EventHandler(this.mnuGraded_Click);
             // 
-            // numEshift5
+            // helpToolStripMenuItem
             // 
-            this.numEshift5.DecimalPlaces = 2;
-            this.numEshift5.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift5.Location = new System.Drawing.Point(260, 244);
-            this.numEshift5.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift5.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift5.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift5.Name = "numEshift5";
-            this.numEshift5.Size = new System.Drawing.Size(45, 19);
-            this.numEshift5.TabIndex = 204;
-            this.numEshift5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuAbout});
+            this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
+            this.helpToolStripMenuItem.Size = new System.Drawing.Size(65, 22);
+            this.helpToolStripMenuItem.Text = "Help(&H)";
             // 
-            // numEshift4
+            // mnuAbout
             // 
-            this.numEshift4.DecimalPlaces = 2;
-            this.numEshift4.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift4.Location = new System.Drawing.Point(260, 196);
-            this.numEshift4.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift4.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift4.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift4.Name = "numEshift4";
-            this.numEshift4.Size = new System.Drawing.Size(45, 19);
-            this.numEshift4.TabIndex = 203;
-            this.numEshift4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.mnuAbout.Name = "mnuAbout";
+            this.mnuAbout.Size = new System.Drawing.Size(122, 22);
+            this.mnuAbout.Text = "About...";
+            this.mnuAbout.Click += new System.EventHandler(this.mnuAbout_Click);
             // 
-            // numEshift3
+            // numThick0
             // 
-            this.numEshift3.DecimalPlaces = 2;
-            this.numEshift3.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift3.Location = new System.Drawing.Point(260, 148);
-            this.numEshift3.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift3.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift3.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift3.Name = "numEshift3";
-            this.numEshift3.Size = new System.Drawing.Size(45, 19);
-            this.numEshift3.TabIndex = 202;
-            this.numEshift3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // numEshift2
-            // 
-            this.numEshift2.DecimalPlaces = 2;
-            this.numEshift2.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift2.Location = new System.Drawing.Point(260, 100);
-            this.numEshift2.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift2.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift2.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift2.Name = "numEshift2";
-            this.numEshift2.Size = new System.Drawing.Size(45, 19);
-            this.numEshift2.TabIndex = 201;
-            this.numEshift2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // numEshift1
-            // 
-            this.numEshift1.DecimalPlaces = 2;
-            this.numEshift1.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift1.Location = new System.Drawing.Point(260, 52);
-            this.numEshift1.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift1.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift1.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift1.Name = "numEshift1";
-            this.numEshift1.Size = new System.Drawing.Size(45, 19);
-            this.numEshift1.TabIndex = 200;
-            this.numEshift1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // numEshift0
-            // 
-            this.numEshift0.DecimalPlaces = 2;
-            this.numEshift0.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            131072});
-            this.numEshift0.Location = new System.Drawing.Point(260, 4);
-            this.numEshift0.Margin = new System.Windows.Forms.Padding(2);
-            this.numEshift0.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numEshift0.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            -2147483648});
-            this.numEshift0.Name = "numEshift0";
-            this.numEshift0.Size = new System.Drawing.Size(45, 19);
-            this.numEshift0.TabIndex = 199;
-            this.numEshift0.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // lblMat29
-            // 
-            this.lblMat29.BackColor = System.Drawing.Color.MediumBlue;
-            this.lblMat29.Font = new System.Drawing.Font("MS UI Gothic", 8.3F, System.Drawing.FontStyle.Bold);
-            this.lblMat29.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.lblMat29.Location = new System.Drawing.Point(20, 1396);
-            this.lblMat29.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblMat29.Name = "lblMat29";
-            this.lblMat29.Size = new System.Drawing.Size(70, 20);
-            this.lblMat29.TabIndex = 148;
-            this.lblMat29.Text = "MoSe2";
-            this.lblMat29.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblAbs29
-            // 
-            this.lblAbs29.BackColor = System.Drawing.Color.Yellow;
-            this.lblAbs29.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblAbs29.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblAbs29.ForeColor = System.Drawing.SystemColors.MenuText;
-            this.lblAbs29.Location = new System.Drawing.Point(20, 1417);
-            this.lblAbs29.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAbs29.Name = "lblAbs29";
-            this.lblAbs29.Size = new System.Drawing.Size(70, 20);
-            this.lblAbs29.TabIndex = 149;
-            this.lblAbs29.Text = "Absorber";
-            this.lblAbs29.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblAbs29.Visible = false;
-            // 
-            // trbThick29
-            // 
-            this.trbThick29.AutoSize = false;
-            this.trbThick29.LargeChange = 100;
-            this.trbThick29.Location = new System.Drawing.Point(124, 1417);
-            this.trbThick29.Margin = new System.Windows.Forms.Padding(2);
-            this.trbThick29.Maximum = 10000;
-            this.trbThick29.Name = "trbThick29";
-            this.trbThick29.Size = new System.Drawing.Size(68, 17);
-            this.trbThick29.SmallChange = 10;
-            this.trbThick29.TabIndex = 147;
-            this.trbThick29.TickStyle = System.Windows.Forms.TickStyle.None;
-            // 
-            // lblOrder29
-            // 
-            this.lblOrder29.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblOrder29.ForeColor = System.Drawing.Color.ForestGreen;
-            this.lblOrder29.Location = new System.Drawing.Point(3, 1417);
-            this.lblOrder29.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblOrder29.Name = "lblOrder29";
-            this.lblOrder29.Size = new System.Drawing.Size(20, 12);
-            this.lblOrder29.TabIndex = 150;
-            this.lblOrder29.Text = "30";
-            this.lblOrder29.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label72
-            // 
-            this.label72.AutoSize = true;
-            this.label72.Location = new System.Drawing.Point(3, 1398);
-            this.label72.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label72.Name = "label72";
-            this.label72.Size = new System.Drawing.Size(19, 12);
-            this.label72.TabIndex = 151;
-            this.label72.Text = "30.";
-            // 
-            // numThick29
-            // 
-            this.numThick29.Location = new System.Drawing.Point(130, 1396);
-            this.numThick29.Margin = new System.Windows.Forms.Padding(2);
-            this.numThick29.Maximum = new decimal(new int[] {
+            this.numThick0.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.numThick0.Location = new System.Drawing.Point(130, 4);
+            this.numThick0.Margin = new System.Windows.Forms.Padding(2);
+            this.numThick0.Maximum = new decimal(new int[] {
             10000,
             0,
             0,
             0});
-            this.numThick29.Name = "numThick29";
-            this.numThick29.Size = new System.Drawing.Size(60, 19);
-            this.numThick29.TabIndex = 145;
-            this.numThick29.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numThick29.KeyDown += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            this.numThick29.KeyUp += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            // 
-            // numDivision29
-            // 
-            this.numDivision29.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.numDivision29.Location = new System.Drawing.Point(205, 1396);
-            this.numDivision29.Margin = new System.Windows.Forms.Padding(2);
-            this.numDivision29.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numDivision29.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.numDivision29.Name = "numDivision29";
-            this.numDivision29.Size = new System.Drawing.Size(45, 19);
-            this.numDivision29.TabIndex = 146;
-            this.numDivision29.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numDivision29.Value = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            // 
-            // lblMat28
-            // 
-            this.lblMat28.BackColor = System.Drawing.Color.MediumBlue;
-            this.lblMat28.Font = new System.Drawing.Font("MS UI Gothic", 8.3F, System.Drawing.FontStyle.Bold);
-            this.lblMat28.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.lblMat28.Location = new System.Drawing.Point(20, 1348);
-            this.lblMat28.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblMat28.Name = "lblMat28";
-            this.lblMat28.Size = new System.Drawing.Size(70, 20);
-            this.lblMat28.TabIndex = 141;
-            this.lblMat28.Text = "MoSe2";
-            this.lblMat28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblAbs28
-            // 
-            this.lblAbs28.BackColor = System.Drawing.Color.Yellow;
-            this.lblAbs28.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblAbs28.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblAbs28.ForeColor = System.Drawing.SystemColors.MenuText;
-            this.lblAbs28.Location = new System.Drawing.Point(20, 1369);
-            this.lblAbs28.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAbs28.Name = "lblAbs28";
-            this.lblAbs28.Size = new System.Drawing.Size(70, 20);
-            this.lblAbs28.TabIndex = 142;
-            this.lblAbs28.Text = "Absorber";
-            this.lblAbs28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblAbs28.Visible = false;
-            // 
-            // trbThick28
-            // 
-            this.trbThick28.AutoSize = false;
-            this.trbThick28.LargeChange = 100;
-            this.trbThick28.Location = new System.Drawing.Point(124, 1369);
-            this.trbThick28.Margin = new System.Windows.Forms.Padding(2);
-            this.trbThick28.Maximum = 10000;
-            this.trbThick28.Name = "trbThick28";
-            this.trbThick28.Size = new System.Drawing.Size(68, 17);
-            this.trbThick28.SmallChange = 10;
-            this.trbThick28.TabIndex = 140;
-            this.trbThick28.TickStyle = System.Windows.Forms.TickStyle.None;
-            // 
-            // lblOrder28
-            // 
-            this.lblOrder28.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblOrder28.ForeColor = System.Drawing.Color.ForestGreen;
-            this.lblOrder28.Location = new System.Drawing.Point(3, 1369);
-            this.lblOrder28.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblOrder28.Name = "lblOrder28";
-            this.lblOrder28.Size = new System.Drawing.Size(20, 12);
-            this.lblOrder28.TabIndex = 143;
-            this.lblOrder28.Text = "29";
-            this.lblOrder28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label76
-            // 
-            this.label76.AutoSize = true;
-            this.label76.Location = new System.Drawing.Point(3, 1350);
-            this.label76.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label76.Name = "label76";
-            this.label76.Size = new System.Drawing.Size(19, 12);
-            this.label76.TabIndex = 144;
-            this.label76.Text = "29.";
-            // 
-            // numThick28
-            // 
-            this.numThick28.Location = new System.Drawing.Point(130, 1348);
-            this.numThick28.Margin = new System.Windows.Forms.Padding(2);
-            this.numThick28.Maximum = new decimal(new int[] {
+            this.numThick0.Name = "numThick0";
+            this.numThick0.Size = new System.Drawing.Size(60, 19);
+            this.numThick0.TabIndex = 7;
+            this.numThick0.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numThick0.Value = new decimal(new int[] {
             10000,
             0,
             0,
             0});
-            this.numThick28.Name = "numThick28";
-            this.numThick28.Size = new System.Drawing.Size(60, 19);
-            this.numThick28.TabIndex = 138;
-            this.numThick28.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numThick28.KeyDown += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            this.numThick28.KeyUp += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            // 
-            // numDivision28
-            // 
-            this.numDivision28.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.numDivision28.Location = new System.Drawing.Point(205, 1348);
-            this.numDivision28.Margin = new System.Windows.Forms.Padding(2);
-            this.numDivision28.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numDivision28.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.numDivision28.Name = "numDivision28";
-            this.numDivision28.Size = new System.Drawing.Size(45, 19);
-            this.numDivision28.TabIndex = 139;
-            this.numDivision28.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numDivision28.Value = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            // 
-            // lblMat27
-            // 
-            this.lblMat27.BackColor = System.Drawing.Color.MediumBlue;
-            this.lblMat27.Font = new System.Drawing.Font("MS UI Gothic", 8.3F, System.Drawing.FontStyle.Bold);
-            this.lblMat27.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.lblMat27.Location = new System.Drawing.Point(20, 1300);
-            this.lblMat27.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblMat27.Name = "lblMat27";
-            this.lblMat27.Size = new System.Drawing.Size(70, 20);
-            this.lblMat27.TabIndex = 134;
-            this.lblMat27.Text = "MoSe2";
-            this.lblMat27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblAbs27
-            // 
-            this.lblAbs27.BackColor = System.Drawing.Color.Yellow;
-            this.lblAbs27.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblAbs27.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblAbs27.ForeColor = System.Drawing.SystemColors.MenuText;
-            this.lblAbs27.Location = new System.Drawing.Point(20, 1321);
-            this.lblAbs27.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAbs27.Name = "lblAbs27";
-            this.lblAbs27.Size = new System.Drawing.Size(70, 20);
-            this.lblAbs27.TabIndex = 135;
-            this.lblAbs27.Text = "Absorber";
-            this.lblAbs27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblAbs27.Visible = false;
-            // 
-            // trbThick27
-            // 
-            this.trbThick27.AutoSize = false;
-            this.trbThick27.LargeChange = 100;
-            this.trbThick27.Location = new System.Drawing.Point(124, 1321);
-            this.trbThick27.Margin = new System.Windows.Forms.Padding(2);
-            this.trbThick27.Maximum = 10000;
-            this.trbThick27.Name = "trbThick27";
-            this.trbThick27.Size = new System.Drawing.Size(68, 17);
-            this.trbThick27.SmallChange = 10;
-            this.trbThick27.TabIndex = 133;
-            this.trbThick27.TickStyle = System.Windows.Forms.TickStyle.None;
-            // 
-            // lblOrder27
-            // 
-            this.lblOrder27.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblOrder27.ForeColor = System.Drawing.Color.ForestGreen;
-            this.lblOrder27.Location = new System.Drawing.Point(3, 1321);
-            this.lblOrder27.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblOrder27.Name = "lblOrder27";
-            this.lblOrder27.Size = new System.Drawing.Size(20, 12);
-            this.lblOrder27.TabIndex = 136;
-            this.lblOrder27.Text = "28";
-            this.lblOrder27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label80
-            // 
-            this.label80.AutoSize = true;
-            this.label80.Location = new System.Drawing.Point(3, 1302);
-            this.label80.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label80.Name = "label80";
-            this.label80.Size = new System.Drawing.Size(19, 12);
-            this.label80.TabIndex = 137;
-            this.label80.Text = "28.";
-            // 
-            // numThick27
-            // 
-            this.numThick27.Location = new System.Drawing.Point(130, 1300);
-            this.numThick27.Margin = new System.Windows.Forms.Padding(2);
-            this.numThick27.Maximum = new decimal(new int[] {
-            10000,
-            0,
-            0,
-            0});
-            this.numThick27.Name = "numThick27";
-            this.numThick27.Size = new System.Drawing.Size(60, 19);
-            this.numThick27.TabIndex = 131;
-            this.numThick27.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numThick27.KeyDown += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            this.numThick27.KeyUp += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            // 
-            // numDivision27
-            // 
-            this.numDivision27.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.numDivision27.Location = new System.Drawing.Point(205, 1300);
-            this.numDivision27.Margin = new System.Windows.Forms.Padding(2);
-            this.numDivision27.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numDivision27.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.numDivision27.Name = "numDivision27";
-            this.numDivision27.Size = new System.Drawing.Size(45, 19);
-            this.numDivision27.TabIndex = 132;
-            this.numDivision27.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numDivision27.Value = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            // 
-            // lblMat26
-            // 
-            this.lblMat26.BackColor = System.Drawing.Color.MediumBlue;
-            this.lblMat26.Font = new System.Drawing.Font("MS UI Gothic", 8.3F, System.Drawing.FontStyle.Bold);
-            this.lblMat26.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.lblMat26.Location = new System.Drawing.Point(20, 1252);
-            this.lblMat26.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblMat26.Name = "lblMat26";
-            this.lblMat26.Size = new System.Drawing.Size(70, 20);
-            this.lblMat26.TabIndex = 127;
-            this.lblMat26.Text = "MoSe2";
-            this.lblMat26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblAbs26
-            // 
-            this.lblAbs26.BackColor = System.Drawing.Color.Yellow;
-            this.lblAbs26.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblAbs26.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblAbs26.ForeColor = System.Drawing.SystemColors.MenuText;
-            this.lblAbs26.Location = new System.Drawing.Point(20, 1273);
-            this.lblAbs26.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAbs26.Name = "lblAbs26";
-            this.lblAbs26.Size = new System.Drawing.Size(70, 20);
-            this.lblAbs26.TabIndex = 128;
-            this.lblAbs26.Text = "Absorber";
-            this.lblAbs26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblAbs26.Visible = false;
-            // 
-            // trbThick26
-            // 
-            this.trbThick26.AutoSize = false;
-            this.trbThick26.LargeChange = 100;
-            this.trbThick26.Location = new System.Drawing.Point(124, 1273);
-            this.trbThick26.Margin = new System.Windows.Forms.Padding(2);
-            this.trbThick26.Maximum = 10000;
-            this.trbThick26.Name = "trbThick26";
-            this.trbThick26.Size = new System.Drawing.Size(68, 17);
-            this.trbThick26.SmallChange = 10;
-            this.trbThick26.TabIndex = 126;
-            this.trbThick26.TickStyle = System.Windows.Forms.TickStyle.None;
-            // 
-            // lblOrder26
-            // 
-            this.lblOrder26.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblOrder26.ForeColor = System.Drawing.Color.ForestGreen;
-            this.lblOrder26.Location = new System.Drawing.Point(3, 1273);
-            this.lblOrder26.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblOrder26.Name = "lblOrder26";
-            this.lblOrder26.Size = new System.Drawing.Size(20, 12);
-            this.lblOrder26.TabIndex = 129;
-            this.lblOrder26.Text = "27";
-            this.lblOrder26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label84
-            // 
-            this.label84.AutoSize = true;
-            this.label84.Location = new System.Drawing.Point(3, 1254);
-            this.label84.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label84.Name = "label84";
-            this.label84.Size = new System.Drawing.Size(19, 12);
-            this.label84.TabIndex = 130;
-            this.label84.Text = "27.";
-            // 
-            // numThick26
-            // 
-            this.numThick26.Location = new System.Drawing.Point(130, 1252);
-            this.numThick26.Margin = new System.Windows.Forms.Padding(2);
-            this.numThick26.Maximum = new decimal(new int[] {
-            10000,
-            0,
-            0,
-            0});
-            this.numThick26.Name = "numThick26";
-            this.numThick26.Size = new System.Drawing.Size(60, 19);
-            this.numThick26.TabIndex = 124;
-            this.numThick26.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numThick26.KeyDown += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            this.numThick26.KeyUp += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            // 
-            // numDivision26
-            // 
-            this.numDivision26.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.numDivision26.Location = new System.Drawing.Point(205, 1252);
-            this.numDivision26.Margin = new System.Windows.Forms.Padding(2);
-            this.numDivision26.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numDivision26.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.numDivision26.Name = "numDivision26";
-            this.numDivision26.Size = new System.Drawing.Size(45, 19);
-            this.numDivision26.TabIndex = 125;
-            this.numDivision26.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numDivision26.Value = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            // 
-            // lblMat25
-            // 
-            this.lblMat25.BackColor = System.Drawing.Color.MediumBlue;
-            this.lblMat25.Font = new System.Drawing.Font("MS UI Gothic", 8.3F, System.Drawing.FontStyle.Bold);
-            this.lblMat25.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.lblMat25.Location = new System.Drawing.Point(20, 1204);
-            this.lblMat25.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblMat25.Name = "lblMat25";
-            this.lblMat25.Size = new System.Drawing.Size(70, 20);
-            this.lblMat25.TabIndex = 120;
-            this.lblMat25.Text = "MoSe2";
-            this.lblMat25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblAbs25
-            // 
-            this.lblAbs25.BackColor = System.Drawing.Color.Yellow;
-            this.lblAbs25.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblAbs25.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblAbs25.ForeColor = System.Drawing.SystemColors.MenuText;
-            this.lblAbs25.Location = new System.Drawing.Point(20, 1225);
-            this.lblAbs25.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAbs25.Name = "lblAbs25";
-            this.lblAbs25.Size = new System.Drawing.Size(70, 20);
-            this.lblAbs25.TabIndex = 121;
-            this.lblAbs25.Text = "Absorber";
-            this.lblAbs25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblAbs25.Visible = false;
-            // 
-            // trbThick25
-            // 
-            this.trbThick25.AutoSize = false;
-            this.trbThick25.LargeChange = 100;
-            this.trbThick25.Location = new System.Drawing.Point(124, 1225);
-            this.trbThick25.Margin = new System.Windows.Forms.Padding(2);
-            this.trbThick25.Maximum = 10000;
-            this.trbThick25.Name = "trbThick25";
-            this.trbThick25.Size = new System.Drawing.Size(68, 17);
-            this.trbThick25.SmallChange = 10;
-            this.trbThick25.TabIndex = 119;
-            this.trbThick25.TickStyle = System.Windows.Forms.TickStyle.None;
-            // 
-            // lblOrder25
-            // 
-            this.lblOrder25.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblOrder25.ForeColor = System.Drawing.Color.ForestGreen;
-            this.lblOrder25.Location = new System.Drawing.Point(3, 1225);
-            this.lblOrder25.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblOrder25.Name = "lblOrder25";
-            this.lblOrder25.Size = new System.Drawing.Size(20, 12);
-            this.lblOrder25.TabIndex = 122;
-            this.lblOrder25.Text = "26";
-            this.lblOrder25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label88
-            // 
-            this.label88.AutoSize = true;
-            this.label88.Location = new System.Drawing.Point(3, 1206);
-            this.label88.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label88.Name = "label88";
-            this.label88.Size = new System.Drawing.Size(19, 12);
-            this.label88.TabIndex = 123;
-            this.label88.Text = "26.";
-            // 
-            // numThick25
-            // 
-            this.numThick25.Location = new System.Drawing.Point(130, 1204);
-            this.numThick25.Margin = new System.Windows.Forms.Padding(2);
-            this.numThick25.Maximum = new decimal(new int[] {
-            10000,
-            0,
-            0,
-            0});
-            this.numThick25.Name = "numThick25";
-            this.numThick25.Size = new System.Drawing.Size(60, 19);
-            this.numThick25.TabIndex = 117;
-            this.numThick25.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numThick25.KeyDown += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            this.numThick25.KeyUp += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            // 
-            // numDivision25
-            // 
-            this.numDivision25.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.numDivision25.Location = new System.Drawing.Point(205, 1204);
-            this.numDivision25.Margin = new System.Windows.Forms.Padding(2);
-            this.numDivision25.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numDivision25.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.numDivision25.Name = "numDivision25";
-            this.numDivision25.Size = new System.Drawing.Size(45, 19);
-            this.numDivision25.TabIndex = 118;
-            this.numDivision25.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numDivision25.Value = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            // 
-            // lblMat24
-            // 
-            this.lblMat24.BackColor = System.Drawing.Color.MediumBlue;
-            this.lblMat24.Font = new System.Drawing.Font("MS UI Gothic", 8.3F, System.Drawing.FontStyle.Bold);
-            this.lblMat24.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.lblMat24.Location = new System.Drawing.Point(20, 1156);
-            this.lblMat24.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblMat24.Name = "lblMat24";
-            this.lblMat24.Size = new System.Drawing.Size(70, 20);
-            this.lblMat24.TabIndex = 113;
-            this.lblMat24.Text = "MoSe2";
-            this.lblMat24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblAbs24
-            // 
-            this.lblAbs24.BackColor = System.Drawing.Color.Yellow;
-            this.lblAbs24.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblAbs24.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblAbs24.ForeColor = System.Drawing.SystemColors.MenuText;
-            this.lblAbs24.Location = new System.Drawing.Point(20, 1177);
-            this.lblAbs24.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAbs24.Name = "lblAbs24";
-            this.lblAbs24.Size = new System.Drawing.Size(70, 20);
-            this.lblAbs24.TabIndex = 114;
-            this.lblAbs24.Text = "Absorber";
-            this.lblAbs24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblAbs24.Visible = false;
-            // 
-            // trbThick24
-            // 
-            this.trbThick24.AutoSize = false;
-            this.trbThick24.LargeChange = 100;
-            this.trbThick24.Location = new System.Drawing.Point(124, 1177);
-            this.trbThick24.Margin = new System.Windows.Forms.Padding(2);
-            this.trbThick24.Maximum = 10000;
-            this.trbThick24.Name = "trbThick24";
-            this.trbThick24.Size = new System.Drawing.Size(68, 17);
-            this.trbThick24.SmallChange = 10;
-            this.trbThick24.TabIndex = 112;
-            this.trbThick24.TickStyle = System.Windows.Forms.TickStyle.None;
-            // 
-            // lblOrder24
-            // 
-            this.lblOrder24.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblOrder24.ForeColor = System.Drawing.Color.ForestGreen;
-            this.lblOrder24.Location = new System.Drawing.Point(3, 1177);
-            this.lblOrder24.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblOrder24.Name = "lblOrder24";
-            this.lblOrder24.Size = new System.Drawing.Size(20, 12);
-            this.lblOrder24.TabIndex = 115;
-            this.lblOrder24.Text = "25";
-            this.lblOrder24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label92
-            // 
-            this.label92.AutoSize = true;
-            this.label92.Location = new System.Drawing.Point(3, 1158);
-            this.label92.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label92.Name = "label92";
-            this.label92.Size = new System.Drawing.Size(19, 12);
-            this.label92.TabIndex = 116;
-            this.label92.Text = "25.";
-            // 
-            // numThick24
-            // 
-            this.numThick24.Location = new System.Drawing.Point(130, 1156);
-            this.numThick24.Margin = new System.Windows.Forms.Padding(2);
-            this.numThick24.Maximum = new decimal(new int[] {
-            10000,
-            0,
-            0,
-            0});
-            this.numThick24.Name = "numThick24";
-            this.numThick24.Size = new System.Drawing.Size(60, 19);
-            this.numThick24.TabIndex = 110;
-            this.numThick24.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numThick24.KeyDown += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            this.numThick24.KeyUp += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            // 
-            // numDivision24
-            // 
-            this.numDivision24.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.numDivision24.Location = new System.Drawing.Point(205, 1156);
-            this.numDivision24.Margin = new System.Windows.Forms.Padding(2);
-            this.numDivision24.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numDivision24.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.numDivision24.Name = "numDivision24";
-            this.numDivision24.Size = new System.Drawing.Size(45, 19);
-            this.numDivision24.TabIndex = 111;
-            this.numDivision24.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numDivision24.Value = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            // 
-            // lblMat23
-            // 
-            this.lblMat23.BackColor = System.Drawing.Color.MediumBlue;
-            this.lblMat23.Font = new System.Drawing.Font("MS UI Gothic", 8.3F, System.Drawing.FontStyle.Bold);
-            this.lblMat23.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.lblMat23.Location = new System.Drawing.Point(20, 1108);
-            this.lblMat23.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblMat23.Name = "lblMat23";
-            this.lblMat23.Size = new System.Drawing.Size(70, 20);
-            this.lblMat23.TabIndex = 106;
-            this.lblMat23.Text = "MoSe2";
-            this.lblMat23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblAbs23
-            // 
-            this.lblAbs23.BackColor = System.Drawing.Color.Yellow;
-            this.lblAbs23.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblAbs23.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblAbs23.ForeColor = System.Drawing.SystemColors.MenuText;
-            this.lblAbs23.Location = new System.Drawing.Point(20, 1129);
-            this.lblAbs23.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAbs23.Name = "lblAbs23";
-            this.lblAbs23.Size = new System.Drawing.Size(70, 20);
-            this.lblAbs23.TabIndex = 107;
-            this.lblAbs23.Text = "Absorber";
-            this.lblAbs23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblAbs23.Visible = false;
-            // 
-            // trbThick23
-            // 
-            this.trbThick23.AutoSize = false;
-            this.trbThick23.LargeChange = 100;
-            this.trbThick23.Location = new System.Drawing.Point(124, 1129);
-            this.trbThick23.Margin = new System.Windows.Forms.Padding(2);
-            this.trbThick23.Maximum = 10000;
-            this.trbThick23.Name = "trbThick23";
-            this.trbThick23.Size = new System.Drawing.Size(68, 17);
-            this.trbThick23.SmallChange = 10;
-            this.trbThick23.TabIndex = 105;
-            this.trbThick23.TickStyle = System.Windows.Forms.TickStyle.None;
-            // 
-            // lblOrder23
-            // 
-            this.lblOrder23.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblOrder23.ForeColor = System.Drawing.Color.ForestGreen;
-            this.lblOrder23.Location = new System.Drawing.Point(3, 1129);
-            this.lblOrder23.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblOrder23.Name = "lblOrder23";
-            this.lblOrder23.Size = new System.Drawing.Size(20, 12);
-            this.lblOrder23.TabIndex = 108;
-            this.lblOrder23.Text = "24";
-            this.lblOrder23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label96
-            // 
-            this.label96.AutoSize = true;
-            this.label96.Location = new System.Drawing.Point(3, 1110);
-            this.label96.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label96.Name = "label96";
-            this.label96.Size = new System.Drawing.Size(19, 12);
-            this.label96.TabIndex = 109;
-            this.label96.Text = "24.";
-            // 
-            // numThick23
-            // 
-            this.numThick23.Location = new System.Drawing.Point(130, 1108);
-            this.numThick23.Margin = new System.Windows.Forms.Padding(2);
-            this.numThick23.Maximum = new decimal(new int[] {
-            10000,
-            0,
-            0,
-            0});
-            this.numThick23.Name = "numThick23";
-            this.numThick23.Size = new System.Drawing.Size(60, 19);
-            this.numThick23.TabIndex = 103;
-            this.numThick23.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numThick23.KeyDown += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            this.numThick23.KeyUp += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            // 
-            // numDivision23
-            // 
-            this.numDivision23.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.numDivision23.Location = new System.Drawing.Point(205, 1108);
-            this.numDivision23.Margin = new System.Windows.Forms.Padding(2);
-            this.numDivision23.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numDivision23.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.numDivision23.Name = "numDivision23";
-            this.numDivision23.Size = new System.Drawing.Size(45, 19);
-            this.numDivision23.TabIndex = 104;
-            this.numDivision23.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numDivision23.Value = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            // 
-            // lblMat22
-            // 
-            this.lblMat22.BackColor = System.Drawing.Color.MediumBlue;
-            this.lblMat22.Font = new System.Drawing.Font("MS UI Gothic", 8.3F, System.Drawing.FontStyle.Bold);
-            this.lblMat22.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.lblMat22.Location = new System.Drawing.Point(20, 1060);
-            this.lblMat22.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblMat22.Name = "lblMat22";
-            this.lblMat22.Size = new System.Drawing.Size(70, 20);
-            this.lblMat22.TabIndex = 99;
-            this.lblMat22.Text = "MoSe2";
-            this.lblMat22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblAbs22
-            // 
-            this.lblAbs22.BackColor = System.Drawing.Color.Yellow;
-            this.lblAbs22.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblAbs22.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblAbs22.ForeColor = System.Drawing.SystemColors.MenuText;
-            this.lblAbs22.Location = new System.Drawing.Point(20, 1081);
-            this.lblAbs22.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAbs22.Name = "lblAbs22";
-            this.lblAbs22.Size = new System.Drawing.Size(70, 20);
-            this.lblAbs22.TabIndex = 100;
-            this.lblAbs22.Text = "Absorber";
-            this.lblAbs22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblAbs22.Visible = false;
-            // 
-            // trbThick22
-            // 
-            this.trbThick22.AutoSize = false;
-            this.trbThick22.LargeChange = 100;
-            this.trbThick22.Location = new System.Drawing.Point(124, 1081);
-            this.trbThick22.Margin = new System.Windows.Forms.Padding(2);
-            this.trbThick22.Maximum = 10000;
-            this.trbThick22.Name = "trbThick22";
-            this.trbThick22.Size = new System.Drawing.Size(68, 17);
-            this.trbThick22.SmallChange = 10;
-            this.trbThick22.TabIndex = 98;
-            this.trbThick22.TickStyle = System.Windows.Forms.TickStyle.None;
-            // 
-            // lblOrder22
-            // 
-            this.lblOrder22.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblOrder22.ForeColor = System.Drawing.Color.ForestGreen;
-            this.lblOrder22.Location = new System.Drawing.Point(3, 1081);
-            this.lblOrder22.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblOrder22.Name = "lblOrder22";
-            this.lblOrder22.Size = new System.Drawing.Size(20, 12);
-            this.lblOrder22.TabIndex = 101;
-            this.lblOrder22.Text = "23";
-            this.lblOrder22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label100
-            // 
-            this.label100.AutoSize = true;
-            this.label100.Location = new System.Drawing.Point(3, 1062);
-            this.label100.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label100.Name = "label100";
-            this.label100.Size = new System.Drawing.Size(19, 12);
-            this.label100.TabIndex = 102;
-            this.label100.Text = "23.";
-            // 
-            // numThick22
-            // 
-            this.numThick22.Location = new System.Drawing.Point(130, 1060);
-            this.numThick22.Margin = new System.Windows.Forms.Padding(2);
-            this.numThick22.Maximum = new decimal(new int[] {
-            10000,
-            0,
-            0,
-            0});
-            this.numThick22.Name = "numThick22";
-            this.numThick22.Size = new System.Drawing.Size(60, 19);
-            this.numThick22.TabIndex = 96;
-            this.numThick22.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numThick22.KeyDown += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            this.numThick22.KeyUp += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            // 
-            // numDivision22
-            // 
-            this.numDivision22.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.numDivision22.Location = new System.Drawing.Point(205, 1060);
-            this.numDivision22.Margin = new System.Windows.Forms.Padding(2);
-            this.numDivision22.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numDivision22.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.numDivision22.Name = "numDivision22";
-            this.numDivision22.Size = new System.Drawing.Size(45, 19);
-            this.numDivision22.TabIndex = 97;
-            this.numDivision22.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numDivision22.Value = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            // 
-            // lblMat21
-            // 
-            this.lblMat21.BackColor = System.Drawing.Color.MediumBlue;
-            this.lblMat21.Font = new System.Drawing.Font("MS UI Gothic", 8.3F, System.Drawing.FontStyle.Bold);
-            this.lblMat21.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.lblMat21.Location = new System.Drawing.Point(20, 1012);
-            this.lblMat21.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblMat21.Name = "lblMat21";
-            this.lblMat21.Size = new System.Drawing.Size(70, 20);
-            this.lblMat21.TabIndex = 92;
-            this.lblMat21.Text = "MoSe2";
-            this.lblMat21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblAbs21
-            // 
-            this.lblAbs21.BackColor = System.Drawing.Color.Yellow;
-            this.lblAbs21.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblAbs21.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblAbs21.ForeColor = System.Drawing.SystemColors.MenuText;
-            this.lblAbs21.Location = new System.Drawing.Point(20, 1033);
-            this.lblAbs21.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAbs21.Name = "lblAbs21";
-            this.lblAbs21.Size = new System.Drawing.Size(70, 20);
-            this.lblAbs21.TabIndex = 93;
-            this.lblAbs21.Text = "Absorber";
-            this.lblAbs21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblAbs21.Visible = false;
-            // 
-            // trbThick21
-            // 
-            this.trbThick21.AutoSize = false;
-            this.trbThick21.LargeChange = 100;
-            this.trbThick21.Location = new System.Drawing.Point(124, 1033);
-            this.trbThick21.Margin = new System.Windows.Forms.Padding(2);
-            this.trbThick21.Maximum = 10000;
-            this.trbThick21.Name = "trbThick21";
-            this.trbThick21.Size = new System.Drawing.Size(68, 17);
-            this.trbThick21.SmallChange = 10;
-            this.trbThick21.TabIndex = 91;
-            this.trbThick21.TickStyle = System.Windows.Forms.TickStyle.None;
-            // 
-            // lblOrder21
-            // 
-            this.lblOrder21.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblOrder21.ForeColor = System.Drawing.Color.ForestGreen;
-            this.lblOrder21.Location = new System.Drawing.Point(3, 1033);
-            this.lblOrder21.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblOrder21.Name = "lblOrder21";
-            this.lblOrder21.Size = new System.Drawing.Size(20, 12);
-            this.lblOrder21.TabIndex = 94;
-            this.lblOrder21.Text = "22";
-            this.lblOrder21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label104
-            // 
-            this.label104.AutoSize = true;
-            this.label104.Location = new System.Drawing.Point(3, 1014);
-            this.label104.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label104.Name = "label104";
-            this.label104.Size = new System.Drawing.Size(19, 12);
-            this.label104.TabIndex = 95;
-            this.label104.Text = "22.";
-            // 
-            // numThick21
-            // 
-            this.numThick21.Location = new System.Drawing.Point(130, 1012);
-            this.numThick21.Margin = new System.Windows.Forms.Padding(2);
-            this.numThick21.Maximum = new decimal(new int[] {
-            10000,
-            0,
-            0,
-            0});
-            this.numThick21.Name = "numThick21";
-            this.numThick21.Size = new System.Drawing.Size(60, 19);
-            this.numThick21.TabIndex = 89;
-            this.numThick21.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numThick21.KeyDown += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            this.numThick21.KeyUp += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            // 
-            // numDivision21
-            // 
-            this.numDivision21.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.numDivision21.Location = new System.Drawing.Point(205, 1012);
-            this.numDivision21.Margin = new System.Windows.Forms.Padding(2);
-            this.numDivision21.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numDivision21.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.numDivision21.Name = "numDivision21";
-            this.numDivision21.Size = new System.Drawing.Size(45, 19);
-            this.numDivision21.TabIndex = 90;
-            this.numDivision21.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numDivision21.Value = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            // 
-            // lblMat20
-            // 
-            this.lblMat20.BackColor = System.Drawing.Color.MediumBlue;
-            this.lblMat20.Font = new System.Drawing.Font("MS UI Gothic", 8.3F, System.Drawing.FontStyle.Bold);
-            this.lblMat20.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.lblMat20.Location = new System.Drawing.Point(20, 964);
-            this.lblMat20.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblMat20.Name = "lblMat20";
-            this.lblMat20.Size = new System.Drawing.Size(70, 20);
-            this.lblMat20.TabIndex = 85;
-            this.lblMat20.Text = "MoSe2";
-            this.lblMat20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblAbs20
-            // 
-            this.lblAbs20.BackColor = System.Drawing.Color.Yellow;
-            this.lblAbs20.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblAbs20.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblAbs20.ForeColor = System.Drawing.SystemColors.MenuText;
-            this.lblAbs20.Location = new System.Drawing.Point(20, 985);
-            this.lblAbs20.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAbs20.Name = "lblAbs20";
-            this.lblAbs20.Size = new System.Drawing.Size(70, 20);
-            this.lblAbs20.TabIndex = 86;
-            this.lblAbs20.Text = "Absorber";
-            this.lblAbs20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblAbs20.Visible = false;
-            // 
-            // trbThick20
-            // 
-            this.trbThick20.AutoSize = false;
-            this.trbThick20.LargeChange = 100;
-            this.trbThick20.Location = new System.Drawing.Point(124, 985);
-            this.trbThick20.Margin = new System.Windows.Forms.Padding(2);
-            this.trbThick20.Maximum = 10000;
-            this.trbThick20.Name = "trbThick20";
-            this.trbThick20.Size = new System.Drawing.Size(68, 17);
-            this.trbThick20.SmallChange = 10;
-            this.trbThick20.TabIndex = 84;
-            this.trbThick20.TickStyle = System.Windows.Forms.TickStyle.None;
-            // 
-            // lblOrder20
-            // 
-            this.lblOrder20.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblOrder20.ForeColor = System.Drawing.Color.ForestGreen;
-            this.lblOrder20.Location = new System.Drawing.Point(3, 985);
-            this.lblOrder20.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblOrder20.Name = "lblOrder20";
-            this.lblOrder20.Size = new System.Drawing.Size(20, 12);
-            this.lblOrder20.TabIndex = 87;
-            this.lblOrder20.Text = "21";
-            this.lblOrder20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label108
-            // 
-            this.label108.AutoSize = true;
-            this.label108.Location = new System.Drawing.Point(3, 966);
-            this.label108.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label108.Name = "label108";
-            this.label108.Size = new System.Drawing.Size(19, 12);
-            this.label108.TabIndex = 88;
-            this.label108.Text = "21.";
-            // 
-            // numThick20
-            // 
-            this.numThick20.Location = new System.Drawing.Point(130, 964);
-            this.numThick20.Margin = new System.Windows.Forms.Padding(2);
-            this.numThick20.Maximum = new decimal(new int[] {
-            10000,
-            0,
-            0,
-            0});
-            this.numThick20.Name = "numThick20";
-            this.numThick20.Size = new System.Drawing.Size(60, 19);
-            this.numThick20.TabIndex = 82;
-            this.numThick20.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numThick20.KeyDown += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            this.numThick20.KeyUp += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            // 
-            // numDivision20
-            // 
-            this.numDivision20.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.numDivision20.Location = new System.Drawing.Point(205, 964);
-            this.numDivision20.Margin = new System.Windows.Forms.Padding(2);
-            this.numDivision20.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numDivision20.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.numDivision20.Name = "numDivision20";
-            this.numDivision20.Size = new System.Drawing.Size(45, 19);
-            this.numDivision20.TabIndex = 83;
-            this.numDivision20.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numDivision20.Value = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            // 
-            // lblMat19
-            // 
-            this.lblMat19.BackColor = System.Drawing.Color.MediumBlue;
-            this.lblMat19.Font = new System.Drawing.Font("MS UI Gothic", 8.3F, System.Drawing.FontStyle.Bold);
-            this.lblMat19.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.lblMat19.Location = new System.Drawing.Point(20, 916);
-            this.lblMat19.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblMat19.Name = "lblMat19";
-            this.lblMat19.Size = new System.Drawing.Size(70, 20);
-            this.lblMat19.TabIndex = 78;
-            this.lblMat19.Text = "MoSe2";
-            this.lblMat19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblAbs19
-            // 
-            this.lblAbs19.BackColor = System.Drawing.Color.Yellow;
-            this.lblAbs19.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblAbs19.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblAbs19.ForeColor = System.Drawing.SystemColors.MenuText;
-            this.lblAbs19.Location = new System.Drawing.Point(20, 937);
-            this.lblAbs19.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAbs19.Name = "lblAbs19";
-            this.lblAbs19.Size = new System.Drawing.Size(70, 20);
-            this.lblAbs19.TabIndex = 79;
-            this.lblAbs19.Text = "Absorber";
-            this.lblAbs19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblAbs19.Visible = false;
-            // 
-            // trbThick19
-            // 
-            this.trbThick19.AutoSize = false;
-            this.trbThick19.LargeChange = 100;
-            this.trbThick19.Location = new System.Drawing.Point(124, 937);
-            this.trbThick19.Margin = new System.Windows.Forms.Padding(2);
-            this.trbThick19.Maximum = 10000;
-            this.trbThick19.Name = "trbThick19";
-            this.trbThick19.Size = new System.Drawing.Size(68, 17);
-            this.trbThick19.SmallChange = 10;
-            this.trbThick19.TabIndex = 77;
-            this.trbThick19.TickStyle = System.Windows.Forms.TickStyle.None;
-            // 
-            // lblOrder19
-            // 
-            this.lblOrder19.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblOrder19.ForeColor = System.Drawing.Color.ForestGreen;
-            this.lblOrder19.Location = new System.Drawing.Point(3, 937);
-            this.lblOrder19.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblOrder19.Name = "lblOrder19";
-            this.lblOrder19.Size = new System.Drawing.Size(20, 12);
-            this.lblOrder19.TabIndex = 80;
-            this.lblOrder19.Text = "20";
-            this.lblOrder19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label60
-            // 
-            this.label60.AutoSize = true;
-            this.label60.Location = new System.Drawing.Point(3, 918);
-            this.label60.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label60.Name = "label60";
-            this.label60.Size = new System.Drawing.Size(19, 12);
-            this.label60.TabIndex = 81;
-            this.label60.Text = "20.";
-            // 
-            // numThick19
-            // 
-            this.numThick19.Location = new System.Drawing.Point(130, 916);
-            this.numThick19.Margin = new System.Windows.Forms.Padding(2);
-            this.numThick19.Maximum = new decimal(new int[] {
-            10000,
-            0,
-            0,
-            0});
-            this.numThick19.Name = "numThick19";
-            this.numThick19.Size = new System.Drawing.Size(60, 19);
-            this.numThick19.TabIndex = 75;
-            this.numThick19.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numThick19.KeyDown += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            this.numThick19.KeyUp += new System.Windows.Forms.KeyEventHandler(numThickPush);
-            // 
-            // numDivision19
-            // 
-            this.numDivision19.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.numDivision19.Location = new System.Drawing.Point(205, 916);
-            this.numDivision19.Margin = new System.Windows.Forms.Padding(2);
-            this.numDivision19.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numDivision19.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.numDivision19.Name = "numDivision19";
-            this.numDivision19.Size = new System.Drawing.Size(45, 19);
-            this.numDivision19.TabIndex = 76;
-            this.numDivision19.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numDivision19.Value = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            // 
-            // lblMat18
-            // 
-            this.lblMat18.BackColor = System.Drawing.Color.MediumBlue;
-            this.lblMat18.Font = new System.Drawing.Font("MS UI Gothic", 8.3F, System.Drawing.FontStyle.Bold);
-            this.lblMat18.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.lblMat18.Location = new System.Drawing.Point(20, 868);
-            this.lblMat18.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblMat18.Name = "lblMat18";
-            this.lblMat18.Size = new System.Drawing.Size(70, 20);
-            this.lblMat18.TabIndex = 71;
-            this.lblMat18.Text = "MoSe2";
-            this.lblMat18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblAbs18
-            // 
-            this.lblAbs18.BackColor = System.Drawing.Color.Yellow;
-            this.lblAbs18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblAbs18.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblAbs18.ForeColor = System.Drawing.SystemColors.MenuText;
-            this.lblAbs18.Location = new System.Drawing.Point(20, 889);
-            this.lblAbs18.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAbs18.Name = "lblAbs18";
-            this.lblAbs18.Size = new System.Drawing.Size(70, 20);
-            this.lblAbs18.TabIndex = 72;
-            this.lblAbs18.Text = "Absorber";
-            this.lblAbs18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblAbs18.Visible = false;
-            // 
-            // trbThick18
-            // 
-            this.trbThick18.AutoSize = false;
-            this.trbThick18.LargeChange = 100;
-            this.trbThick18.Location = new System.Drawing.Point(124, 889);
-            this.trbThick18.Margin = new System.Windows.Forms.Padding(2);
-            this.trbThick18.Maximum = 10000;
-            this.trbThick18.Name = "trbThick18";
-            this.trbThick18.Size = new System.Drawing.Size(68, 17);
-            this.trbThick18.SmallChange = 10;
-            this.trbThick18.TabIndex = 70;
-            this.trbThick18.TickStyle = System.Windows.Forms.TickStyle.None;
-            // 
-            // lblOrder18
-            // 
-            this.lblOrder18.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblOrder18.ForeColor = System.Drawing.Color.ForestGreen;
-            this.lblOrder18.Location = new System.Drawing.Point(3, 889);
-            this.lblOrder18.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblOrder18.Name = "lblOrder18";
+            this.numThick0.KeyDown += new System.Windows.Forms.KeyEventHandler(this.numThickPush);
+            this.numThick0.KeyUp += new System.Windows.Forms.KeyEventHandler(this.numThickPush);
+            // 
+            // pnlThick
+            // 
+            this.pnlThick.AutoScroll = true;
+            this.pnlThick.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.pnlThick.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pnlThick.Controls.Add(this.CPAlabel0);
+            this.pnlThick.Controls.Add(this.CPAlabel29);
+            this.pnlThick.Controls.Add(this.CPAlabel28);
+            this.pnlThick.Controls.Add(this.CPAlabel27);
+            this.pnlThick.Controls.Add(this.CPAlabel26);
+            this.pnlThick.Controls.Add(this.CPAlabel25);
+            this.pnlThick.Controls.Add(this.CPAlabel24);
+            this.pnlThick.Controls.Add(this.CPAlabel23);
+            this.pnlThick.Controls.Add(this.CPAlabel22);
+            this.pnlThick.Controls.Add(this.CPAlabel21);
+            this.pnlThick.Controls.Add(this.CPAlabel20);
+            this.pnlThick.Controls.Add(this.CPAlabel19);
+            this.pnlThick.Controls.Add(this.CPAlabel18);
+            this.pnlThick.Controls.Add(this.CPAlabel17);
+            this.pnlThick.Controls.Add(this.CPAlabel16);
+            this.pnlThick.Controls.Add(this.CPAlabel15);
+            this.pnlThick.Controls.Add(this.CPAlabel14);
+            this.pnlThick.Controls.Add(this.CPAlabel13);
+            this.pnlThick.Controls.Add(this.CPAlabel12);
+            this.pnlThick.Controls.Add(this.CPAlabel11);
+            this.pnlThick.Controls.Add(this.CPAlabel10);
+            this.pnlThick.Controls.Add(this.CPAlabel9);
+            this.pnlThick.Controls.Add(this.CPAlabel8);
+            this.pnlThick.Controls.Add(this.CPAlabel7);
+            this.pnlThick.Controls.Add(this.CPAlabel6);
+            this.pnlThick.Controls.Add(this.CPAlabel5);
+            this.pnlThick.Controls.Add(this.CPAlabel4);
+            this.pnlThick.Controls.Add(this.CPAlabel3);
+            this.pnlThick.Controls.Add(this.CPAlabel2);
+            this.pnlThick.Controls.Add(this.CPAlabel1);
+            this.pnlThick.Controls.Add(this.lblInter29);
+            this.pnlThick.Controls.Add(this.lblInter28);
+            this.pnlThick.Controls.Add(this.lblInter27);
+            this.pnlThick.Controls.Add(this.lblInter26);
+            this.pnlThick.Controls.Add(this.lblInter25);
+            this.pnlThick.Controls.Add(this.lblInter24);
+            this.pnlThick.Controls.Add(this.lblInter23);
+            this.pnlThick.Controls.Add(this.lblInter22);
+            this.pnlThick.Controls.Add(this.lblInter21);
+            this.pnlThick.Controls.Add(this.lblInter20);
+            this.pnlThick.Controls.Add(this.lblInter19);
+            this.pnlThick.Controls.Add(this.lblInter18);
+            this.pnlThick.Controls.Add(this.lblInter17);
+            this.pnlThick.Controls.Add(this.lblInter16);
+            this.pnlThick.Controls.Add(this.lblInter15);
+            this.pnlThick.Controls.Add(this.lblInter14);
+            this.pnlThick.Controls.Add(this.lblInter13);
+            this.pnlThick.Controls.Add(this.lblInter12);
+            this.pnlThick.Controls.Add(this.lblInter11);
+            this.pnlThick.Controls.Add(this.lblInter10);
+            this.pnlThick.Controls.Add(this.lblInter9);
+            this.pnlThick.Controls.Add(this.lblInter8);
+            this.pnlThick.Controls.Add(this.lblInter7);
+            this.pnlThick.Controls.Add(this.lblInter6);
+            this.pnlThick.Controls.Add(this.lblInter5);
+            this.pnlThick.Controls.Add(this.lblInter4);
+            this.pnlThick.Controls.Add(this.lblInter3);
+            this.pnlThick.Controls.Add(this.lblInter2);
+            this.pnlThick.Controls.Add(this.lblInter1);
+            this.pnlThick.Controls.Add(this.lblInter0);
+            this.pnlThick.Controls.Add(this.numEshift29);
+            this.pnlThick.Controls.Add(this.numEshift28);
+            this.pnlThick.Controls.Add(this.numEshift27);
+            this.pnlThick.Controls.Add(this.numEshift26);
+            this.pnlThick.Controls.Add(this.numEshift25);
+            this.pnlThick.Controls.Add(this.numEshift24);
+            this.pnlThick.Controls.Add(this.numEshift23);
+            this.pnlThick.Controls.Add(this.numEshift22);
+            this.pnlThick.Controls.Add(this.numEshift21);
+            this.pnlThick.Controls.Add(this.numEshift20);
+            this.pnlThick.Controls.Add(this.numEshift19);
+            this.pnlThick.Controls.Add(this.numEshift18);
+            this.pnlThick.Controls.Add(this.numEshift17);
+            this.pnlThick.Controls.Add(this.numEshift16);
+            this.pnlThick.Controls.Add(this.numEshift15);
+            this.pnlThick.Controls.Add(this.numEshift14);
+            this.pnlThick.Controls.Add(this.numEshift13);
+            this.pnlThick.Controls.Add(this.numEshift12);
+            this.pnlThick.Controls.Add(this.numEshift11);
+            this.pnlThick.Controls.Add(this.numEshift10);
+            this.pnlThick.Controls.Add(this.numEshift9);
+            this.pnlThick.Controls.Add(this.numEshift8);
+            this.pnlThick.Controls.Add(this.numEshift7);
+            this.pnlThick.Controls.Add(this.numEshift6);
+            this.pnlThick.Controls.Add(this.numEshift5);
+            this.pnlThick.Controls.Add(this.numEshift4);
+            this.pnlThick.Controls.Add(this.numEshift3);
+            this.pnlThick.Controls.Add(this.numEshift2);
+            this.pnlThick.Controls.Add(this.numEshift1);
+            this.pnlThick.Controls.Add(this.numEshift0);
+            this.pnlThick.Controls.Add(this.lblMat29);
+            this.pnlThick.Controls.Add(this.lblAbs29);
+            this.pnlThick.Controls.Add(this.trbThick29);
+            this.pnlThick.Controls.Add(this.lblOrder29);
+            this.pnlThick.Controls.Add(this.label72);
+            this.pnlThick.Controls.Add(this.numThick29);
+            this.pnlThick.Controls.Add(this.numDivision29);
+            this.pnlThick.Controls.Add(this.lblMat28);
+            this.pnlThick.Controls.Add(this.lblAbs28);
+            this.pnlThick.Controls.Add(this.trbThick28);
+            this.pnlThick.Controls.Add(this.lblOrder28);
+            this.pnlThick.Controls.Add(this.label76);
+            this.pnlThick.Controls.Add(this.numThick28);
+            this.pnlThick.Controls.Add(this.numDivision28);
+            this.pnlThick.Controls.Add(this.lblMat27);
+            this.pnlThick.Controls.Add(this.lblAbs27);
+            this.pnlThick.Controls.Add(this.trbThick27);
+            this.pnlThick.Controls.Add(this.lblOrder27);
+            this.pnlThick.Controls.Add(this.label80);
+            this.pnlThick.Controls.Add(this.numThick27);
+            this.pnlThick.Controls.Add(this.numDivision27);
+            this.pnlThick.Controls.Add(this.lblMat26);
+            this.pnlThick.Controls.Add(this.lblAbs26);
+            this.pnlThick.Controls.Add(this.trbThick26);
+            this.pnlThick.Controls.Add(this.lblOrder26);
+            this.pnlThick.Controls.Add(this.label84);
+            this.pnlThick.Controls.Add(this.numThick26);
+            this.pnlThick.Controls.Add(this.numDivision26);
+            this.pnlThick.Controls.Add(this.lblMat25);
+            this.pnlThick.Controls.Add(this.lblAbs25);
+            this.pnlThick.Controls.Add(this.trbThick25);
+            this.pnlThick.Controls.Add(this.lblOrder25);
+            this.pnlThick.Controls.Add(this.label88);
+            this.pnlThick.Controls.Add(this.numThick25);
+            this.pnlThick.Controls.Add(this.numDivision25);
+            this.pnlThick.Controls.Add(this.lblMat24);
+            this.pnlThick.Controls.Add(this.lblAbs24);
+            this.pnlThick.Controls.Add(this.trbThick24);
+            this.pnlThick.Controls.Add(this.lblOrder24);
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
         }
     }
 }
