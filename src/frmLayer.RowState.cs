@@ -60,7 +60,7 @@ namespace OpticalSimulator
             return -1;
         }
 
-        private int GetRadioIndex2()
+        private int GetInterRadioIndex()
         {
             for (int i = 0; i < frmMain.LAYERNUM; i++)
             {

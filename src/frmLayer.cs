@@ -645,7 +645,7 @@ namespace OpticalSimulator
             {
                 FileDecision(a);
                 frmMain.mAbsLayer = GetRadioIndex();
-                frmMain.mInterLayer = GetRadioIndex2();
+                frmMain.mInterLayer = GetInterRadioIndex();
                 frmMain.mMatName[a] = txtMatName[a].Text;
                 frmMain.mMatFile[a] = txtMatPath[a].Text;
                 frmMain.mPlotOrder[a] = (int)this.numOrder[a].Value;

@@ -14,7 +14,7 @@ namespace OpticalSimulator
         /// calculation of phase thickness
         /// </summary>
         /// <param name="dl">Maximum wave length in the calculation [nm]</param>
-        private Complex[] PhaseThickness2(int j, double[] dl, double ddv, int kk, Complex[] cn)
+        private Complex[] PhaseThicknesscpa(int j, double[] dl, double ddv, int kk, Complex[] cn)
         {
             // Phase thickness is 2π · thickness · complex index / wavelength; ddv 100, index 2 and
             // wavelength 400 give π. For a layer with cpaChoice 1, pass kk adds kk · π / cpa, so

@@ -53,7 +53,7 @@ namespace OpticalSimulator
                                 //補正感覚
                                 dIntg[i] = IntegrateThickness(kmax[i], i);
                                 //複素光路長
-                                cBN2[i] = PhaseThickness2(i, L, (double)numThick[i].Value / (double)numDivision[i].Value, j, cN[i + 1]);
+                                cBN2[i] = PhaseThicknesscpa(i, L, (double)numThick[i].Value / (double)numDivision[i].Value, j, cN[i + 1]);
 
                                 //アドミッタンス計算前計算
                                 AdmittanceReady(cN[i + 1], cBN2[i], out cYSin[i], out cYCos[i], out cYZ1[i], out cYZ2[i]);
