@@ -119,8 +119,8 @@ namespace OpticalSimulator
             // every 2.00". Steps below 1 become 1, which keeps every point.
             double grd = (1500 - w) / plotmax;
             if (grd < 1) grd = 1;
-            string gr = string.Format(" every {0:F}", (object)grd);
-            string spt1 = "reset" + "\r\n" + "set title \"" + cap[0] + "\"" + "\r\n" + string.Format("set xrange [{0}:{1}]", (object)xrange[0], (object)xrange[1]) + "\r\n" + "set xlabel \"" + cap[1] + "\"" + "\r\n" + string.Format("set yrange [{0}:{1}]", (object)yrange[0], (object)yrange[1]) + "\r\n" + "set ylabel \"" + cap[2] + "\"" + "\r\n" + "set tics out" + "\r\n" + "set grid" + "\r\n" + "#set key box" + "\r\n" + "set key outside" + "\r\n" + @"#set colorsequence classic" + "\r\n" + "set datafile separator \",\"";
+            string gr = string.Format(" every {0:F}", grd);
+            string spt1 = "reset" + "\r\n" + "set title \"" + cap[0] + "\"" + "\r\n" + string.Format("set xrange [{0}:{1}]", xrange[0], xrange[1]) + "\r\n" + "set xlabel \"" + cap[1] + "\"" + "\r\n" + string.Format("set yrange [{0}:{1}]", yrange[0], yrange[1]) + "\r\n" + "set ylabel \"" + cap[2] + "\"" + "\r\n" + "set tics out" + "\r\n" + "set grid" + "\r\n" + "#set key box" + "\r\n" + "set key outside" + "\r\n" + @"#set colorsequence classic" + "\r\n" + "set datafile separator \",\"";
             string spt2 = "plot ";
             // Column 1 holds x, so curve i reads column i + 2. cl and fdot need at least NumOfLine
             // - 1 entries.
@@ -179,10 +179,10 @@ namespace OpticalSimulator
             fnm = "\"" + fname + ".csv\"";
             double grd = (1500 - w) / plotmax;
             if (grd < 1) grd = 1;
-            string gr = string.Format(" every {0:F}", (object)grd);
+            string gr = string.Format(" every {0:F}", grd);
             // Line breaks in the title are stripped because they would end the set title command
             // early.
-            string spt1 = "reset" + "\r\n" + "set title \"" + cap[0].Replace("\r\n", "") + "\"" + "\r\n" + string.Format("set xrange [{0}:{1}]", (object)xrange[0], (object)xrange[1]) + "\r\n" + "set xlabel \"" + cap[1] + "\"" + "\r\n" + string.Format("set yrange [{0}:{1}]", (object)yrange[0], (object)yrange[1]) + "\r\n" + "#set ytics 0, 0.1, 1" + "\r\n" + "set ylabel \"" + cap[2] + "\"" + "\r\n" + "set tics out" + "\r\n" + "set grid" + "\r\n" + "#set key box" + "\r\n" + "set key outside" + "\r\n" + "set key invert" + "\r\n" + @"#set colorsequence classic" + "\r\n" + "set style fill solid" + "\r\n" + "set datafile separator \",\"";
+            string spt1 = "reset" + "\r\n" + "set title \"" + cap[0].Replace("\r\n", "") + "\"" + "\r\n" + string.Format("set xrange [{0}:{1}]", xrange[0], xrange[1]) + "\r\n" + "set xlabel \"" + cap[1] + "\"" + "\r\n" + string.Format("set yrange [{0}:{1}]", yrange[0], yrange[1]) + "\r\n" + "#set ytics 0, 0.1, 1" + "\r\n" + "set ylabel \"" + cap[2] + "\"" + "\r\n" + "set tics out" + "\r\n" + "set grid" + "\r\n" + "#set key box" + "\r\n" + "set key outside" + "\r\n" + "set key invert" + "\r\n" + @"#set colorsequence classic" + "\r\n" + "set style fill solid" + "\r\n" + "set datafile separator \",\"";
             string spt2 = fnm + " using 1:2" + gr + " title 'QE_cal' with lines linecolor rgb \"red\" linewidth 3";
             for (int i = 0; i < NumOfLine - 1; i++)
             {
@@ -222,7 +222,7 @@ namespace OpticalSimulator
             if (grdx < 1) grdx = 1;
             double grdy = (y2 - y1) / plotmax;
             if (grdy < 1) grdy = 1;
-            string gr = string.Format(" every {0:F}:{1:F}", (object)grdx, (object)grdy);
+            string gr = string.Format(" every {0:F}:{1:F}", grdx, grdy);
             string fnm = Path.Combine(path, fname + ".csv");
             StreamWriter sw = new StreamWriter(fnm, false, new UTF8Encoding(false));
             sw.WriteLine("#y,x,z");
@@ -289,7 +289,7 @@ namespace OpticalSimulator
             double yDif = y2 - y1;
             double grdy = yDif / plotmax;
             if (grdy < 1) grdy = 1;
-            string gr = string.Format(" every {0:F}:{1:F}", (object)grdx, (object)grdy);
+            string gr = string.Format(" every {0:F}:{1:F}", grdx, grdy);
 
             double mant;
             int expo;

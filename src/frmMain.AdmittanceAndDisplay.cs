@@ -89,13 +89,12 @@ namespace OpticalSimulator
 
         private void YcpaCalc(Complex[,] cY, int total, out Complex[,] Ycalc)
         {
-            // The int cast drops any fraction of Lmax. cY must have at least that many rows and
-            // total columns.
-            Ycalc = new Complex[(int)Lmax, total];
+            // cY must have at least Lmax rows and total columns.
+            Ycalc = new Complex[Lmax, total];
 
             for (int j = 0; j < total; j++)
             {
-                for (int i = 0; i < (int)Lmax; i++)
+                for (int i = 0; i < Lmax; i++)
                 {
                     Ycalc[i, j] = cY[i, j];
                 }
@@ -104,11 +103,11 @@ namespace OpticalSimulator
 
         private void PsicpaCalc(double[,] cpsi, int total, out double[,] psiCalc)
         {
-            psiCalc = new double[(int)Lmax, total];
+            psiCalc = new double[Lmax, total];
 
             for (int j = 0; j < total; j++)
             {
-                for (int i = 0; i < (int)Lmax; i++)
+                for (int i = 0; i < Lmax; i++)
                 {
                     psiCalc[i, j] = cpsi[i, j];
                 }
@@ -117,9 +116,9 @@ namespace OpticalSimulator
 
         private void Rcpacalc(int cpacount, Complex[][,] cYcpa, out double[] cRcpa)
         {
-            cRcpa = new double[(int)Lmax];
+            cRcpa = new double[Lmax];
 
-            for (int i = 0; i < (int)Lmax; i++)
+            for (int i = 0; i < Lmax; i++)
             {
                 // R = |N0 - Y|² / |N0 + Y|², with cN[0] as the first medium's index and column 0
                 // of pass cpacount's admittance as Y. Example: N0 1 and Y 1.5 give 0.25 / 6.25 =
@@ -134,10 +133,10 @@ namespace OpticalSimulator
         /// </summary>
         private double[] Rtotal(double[][] cRcpa)
         {
-            double[] sum = new double[(int)Lmax];
-            double[] av = new double[(int)Lmax];
+            double[] sum = new double[Lmax];
+            double[] av = new double[Lmax];
 
-            for (int i = 0; i < (int)Lmax; i++)
+            for (int i = 0; i < Lmax; i++)
             {
                 for (int j = 0; j < cpa; j++)
                 {
@@ -153,9 +152,9 @@ namespace OpticalSimulator
         private void DTcpa(int adT, double[,] cabT, out double[,] cdTcpa)
         {
             // cabT must have at least Lmax rows and adT columns.
-            cdTcpa = new double[(int)Lmax, adT];
+            cdTcpa = new double[Lmax, adT];
 
-            for (int i = 0; i < (int)Lmax; i++)
+            for (int i = 0; i < Lmax; i++)
             {
                 for (int j = 0; j < adT; j++)
                 {
@@ -675,9 +674,9 @@ namespace OpticalSimulator
 
             // Caption
             chart[ci].Titles.Add(cap[0]);
-            chart[ci].Titles[0].Font = new Font("メイリオ", (float)7);
-            chart[ci].Titles[0].Position.X = (float)40.0;
-            chart[ci].Titles[0].Position.Y = (float)10.0;
+            chart[ci].Titles[0].Font = new Font("メイリオ", 7f);
+            chart[ci].Titles[0].Position.X = 40f;
+            chart[ci].Titles[0].Position.Y = 10f;
 
             // Series ,When adding a legend, SeriesOrder is set reverse, so add a series in advance
             if (brsv)
@@ -727,10 +726,10 @@ namespace OpticalSimulator
             chart[ci].ChartAreas.Add("");
             chart[ci].ChartAreas[0].BorderDashStyle = ChartDashStyle.Solid;
             chart[ci].ChartAreas[0].BorderColor = Color.LightGray;
-            chart[ci].ChartAreas[0].Position.X = (float)0.0;
-            chart[ci].ChartAreas[0].Position.Y = (float)15.0;
-            chart[ci].ChartAreas[0].Position.Height = (float)85.0;
-            chart[ci].ChartAreas[0].Position.Width = (float)70.0;
+            chart[ci].ChartAreas[0].Position.X = 0f;
+            chart[ci].ChartAreas[0].Position.Y = 15f;
+            chart[ci].ChartAreas[0].Position.Height = 85f;
+            chart[ci].ChartAreas[0].Position.Width = 70f;
 
             // X-axis
             chart[ci].ChartAreas[0].AxisX.LabelAutoFitMaxFontSize = 8;

@@ -958,7 +958,7 @@ namespace OpticalSimulator {
             // Returns km + 1 slice boundaries from 0 to the full thickness, so km should equal
             // numDivision[ln]. For example, 300 nm in 3 slices gives 0, 100, 200, 300.
             double[] dtd = new double[km + 1];
-            double tmpd = (double)(double)numThick[ln].Value / (int)(numDivision[ln]).Value;
+            double tmpd = (double)numThick[ln].Value / (int)numDivision[ln].Value;
 
             for (int i = 0; i < km; i++)
             {
@@ -977,7 +977,7 @@ namespace OpticalSimulator {
             for (int j = 0; j < dl.Length; j++)
             {
                 // Complex phase thickness 2π·N·d/λ per wavelength.
-                dfi[j] = ((Complex)(2d * Math.PI * ddv)) * cn[j] / ((Complex)dl[j]);
+                dfi[j] = 2d * Math.PI * ddv * cn[j] / dl[j];
             }
             return (dfi);
         }

@@ -801,7 +801,7 @@ namespace OpticalSimulator {
 
 					Extrms[i, 0] = (double)numExtrWL.Value;
 					Extrms[i, 1] = (double)numExtrRflct.Value;
-					cboExtrPoints.Items.Insert((int)(i - 1), numExtrWL.Value.ToString(ci));
+					cboExtrPoints.Items.Insert(i - 1, numExtrWL.Value.ToString(ci));
 					ExtrSize = ExtrSize + 1;
 					break;
 				}
