@@ -190,7 +190,7 @@ namespace OpticalSimulator
             this.CPAlabel0.Location = new System.Drawing.Point(92, 4);
             this.CPAlabel0.Name = "CPAlabel0";
             this.CPAlabel0.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel0.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel0.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel0.TabIndex = 289;
             this.CPAlabel0.Text = "CPA";
             this.CPAlabel29.AutoSize = true;
@@ -200,7 +200,7 @@ namespace OpticalSimulator
             this.CPAlabel29.Location = new System.Drawing.Point(92, 1396);
             this.CPAlabel29.Name = "CPAlabel29";
             this.CPAlabel29.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel29.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel29.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel29.TabIndex = 288;
             this.CPAlabel29.Text = "CPA";
             this.CPAlabel28.AutoSize = true;
@@ -210,7 +210,7 @@ namespace OpticalSimulator
             this.CPAlabel28.Location = new System.Drawing.Point(92, 1348);
             this.CPAlabel28.Name = "CPAlabel28";
             this.CPAlabel28.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel28.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel28.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel28.TabIndex = 287;
             this.CPAlabel28.Text = "CPA";
             this.CPAlabel27.AutoSize = true;
@@ -220,7 +220,7 @@ namespace OpticalSimulator
             this.CPAlabel27.Location = new System.Drawing.Point(92, 1300);
             this.CPAlabel27.Name = "CPAlabel27";
             this.CPAlabel27.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel27.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel27.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel27.TabIndex = 286;
             this.CPAlabel27.Text = "CPA";
             this.CPAlabel26.AutoSize = true;
@@ -230,7 +230,7 @@ namespace OpticalSimulator
             this.CPAlabel26.Location = new System.Drawing.Point(92, 1252);
             this.CPAlabel26.Name = "CPAlabel26";
             this.CPAlabel26.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel26.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel26.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel26.TabIndex = 285;
             this.CPAlabel26.Text = "CPA";
             this.CPAlabel25.AutoSize = true;
@@ -240,7 +240,7 @@ namespace OpticalSimulator
             this.CPAlabel25.Location = new System.Drawing.Point(92, 1204);
             this.CPAlabel25.Name = "CPAlabel25";
             this.CPAlabel25.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel25.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel25.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel25.TabIndex = 284;
             this.CPAlabel25.Text = "CPA";
             this.CPAlabel24.AutoSize = true;
@@ -250,7 +250,7 @@ namespace OpticalSimulator
             this.CPAlabel24.Location = new System.Drawing.Point(92, 1156);
             this.CPAlabel24.Name = "CPAlabel24";
             this.CPAlabel24.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel24.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel24.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel24.TabIndex = 283;
             this.CPAlabel24.Text = "CPA";
             this.CPAlabel23.AutoSize = true;
@@ -260,7 +260,7 @@ namespace OpticalSimulator
             this.CPAlabel23.Location = new System.Drawing.Point(92, 1108);
             this.CPAlabel23.Name = "CPAlabel23";
             this.CPAlabel23.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel23.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel23.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel23.TabIndex = 282;
             this.CPAlabel23.Text = "CPA";
             this.CPAlabel22.AutoSize = true;
@@ -270,7 +270,7 @@ namespace OpticalSimulator
             this.CPAlabel22.Location = new System.Drawing.Point(92, 1060);
             this.CPAlabel22.Name = "CPAlabel22";
             this.CPAlabel22.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel22.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel22.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel22.TabIndex = 281;
             this.CPAlabel22.Text = "CPA";
             this.CPAlabel21.AutoSize = true;
@@ -280,7 +280,7 @@ namespace OpticalSimulator
             this.CPAlabel21.Location = new System.Drawing.Point(92, 1012);
             this.CPAlabel21.Name = "CPAlabel21";
             this.CPAlabel21.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel21.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel21.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel21.TabIndex = 280;
             this.CPAlabel21.Text = "CPA";
             this.CPAlabel20.AutoSize = true;
@@ -290,7 +290,7 @@ namespace OpticalSimulator
             this.CPAlabel20.Location = new System.Drawing.Point(92, 964);
             this.CPAlabel20.Name = "CPAlabel20";
             this.CPAlabel20.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel20.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel20.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel20.TabIndex = 279;
             this.CPAlabel20.Text = "CPA";
             this.CPAlabel19.AutoSize = true;
@@ -300,7 +300,7 @@ namespace OpticalSimulator
             this.CPAlabel19.Location = new System.Drawing.Point(92, 916);
             this.CPAlabel19.Name = "CPAlabel19";
             this.CPAlabel19.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel19.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel19.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel19.TabIndex = 278;
             this.CPAlabel19.Text = "CPA";
             this.CPAlabel18.AutoSize = true;
@@ -310,7 +310,7 @@ namespace OpticalSimulator
             this.CPAlabel18.Location = new System.Drawing.Point(92, 868);
             this.CPAlabel18.Name = "CPAlabel18";
             this.CPAlabel18.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel18.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel18.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel18.TabIndex = 277;
             this.CPAlabel18.Text = "CPA";
             this.CPAlabel17.AutoSize = true;
@@ -320,7 +320,7 @@ namespace OpticalSimulator
             this.CPAlabel17.Location = new System.Drawing.Point(92, 820);
             this.CPAlabel17.Name = "CPAlabel17";
             this.CPAlabel17.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel17.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel17.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel17.TabIndex = 276;
             this.CPAlabel17.Text = "CPA";
             this.CPAlabel16.AutoSize = true;
@@ -330,7 +330,7 @@ namespace OpticalSimulator
             this.CPAlabel16.Location = new System.Drawing.Point(92, 772);
             this.CPAlabel16.Name = "CPAlabel16";
             this.CPAlabel16.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel16.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel16.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel16.TabIndex = 275;
             this.CPAlabel16.Text = "CPA";
             this.CPAlabel15.AutoSize = true;
@@ -340,7 +340,7 @@ namespace OpticalSimulator
             this.CPAlabel15.Location = new System.Drawing.Point(92, 724);
             this.CPAlabel15.Name = "CPAlabel15";
             this.CPAlabel15.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel15.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel15.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel15.TabIndex = 274;
             this.CPAlabel15.Text = "CPA";
             this.CPAlabel14.AutoSize = true;
@@ -350,7 +350,7 @@ namespace OpticalSimulator
             this.CPAlabel14.Location = new System.Drawing.Point(92, 676);
             this.CPAlabel14.Name = "CPAlabel14";
             this.CPAlabel14.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel14.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel14.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel14.TabIndex = 273;
             this.CPAlabel14.Text = "CPA";
             this.CPAlabel13.AutoSize = true;
@@ -360,7 +360,7 @@ namespace OpticalSimulator
             this.CPAlabel13.Location = new System.Drawing.Point(92, 628);
             this.CPAlabel13.Name = "CPAlabel13";
             this.CPAlabel13.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel13.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel13.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel13.TabIndex = 272;
             this.CPAlabel13.Text = "CPA";
             this.CPAlabel12.AutoSize = true;
@@ -370,7 +370,7 @@ namespace OpticalSimulator
             this.CPAlabel12.Location = new System.Drawing.Point(92, 580);
             this.CPAlabel12.Name = "CPAlabel12";
             this.CPAlabel12.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel12.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel12.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel12.TabIndex = 271;
             this.CPAlabel12.Text = "CPA";
             this.CPAlabel11.AutoSize = true;
@@ -380,7 +380,7 @@ namespace OpticalSimulator
             this.CPAlabel11.Location = new System.Drawing.Point(92, 532);
             this.CPAlabel11.Name = "CPAlabel11";
             this.CPAlabel11.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel11.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel11.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel11.TabIndex = 270;
             this.CPAlabel11.Text = "CPA";
             this.CPAlabel10.AutoSize = true;
@@ -390,7 +390,7 @@ namespace OpticalSimulator
             this.CPAlabel10.Location = new System.Drawing.Point(92, 484);
             this.CPAlabel10.Name = "CPAlabel10";
             this.CPAlabel10.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel10.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel10.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel10.TabIndex = 269;
             this.CPAlabel10.Text = "CPA";
             this.CPAlabel9.AutoSize = true;
@@ -400,7 +400,7 @@ namespace OpticalSimulator
             this.CPAlabel9.Location = new System.Drawing.Point(92, 436);
             this.CPAlabel9.Name = "CPAlabel9";
             this.CPAlabel9.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel9.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel9.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel9.TabIndex = 268;
             this.CPAlabel9.Text = "CPA";
             this.CPAlabel8.AutoSize = true;
@@ -410,7 +410,7 @@ namespace OpticalSimulator
             this.CPAlabel8.Location = new System.Drawing.Point(92, 388);
             this.CPAlabel8.Name = "CPAlabel8";
             this.CPAlabel8.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel8.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel8.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel8.TabIndex = 267;
             this.CPAlabel8.Text = "CPA";
             this.CPAlabel7.AutoSize = true;
@@ -420,7 +420,7 @@ namespace OpticalSimulator
             this.CPAlabel7.Location = new System.Drawing.Point(92, 340);
             this.CPAlabel7.Name = "CPAlabel7";
             this.CPAlabel7.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel7.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel7.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel7.TabIndex = 266;
             this.CPAlabel7.Text = "CPA";
             this.CPAlabel6.AutoSize = true;
@@ -430,7 +430,7 @@ namespace OpticalSimulator
             this.CPAlabel6.Location = new System.Drawing.Point(92, 292);
             this.CPAlabel6.Name = "CPAlabel6";
             this.CPAlabel6.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel6.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel6.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel6.TabIndex = 265;
             this.CPAlabel6.Text = "CPA";
             this.CPAlabel5.AutoSize = true;
@@ -440,7 +440,7 @@ namespace OpticalSimulator
             this.CPAlabel5.Location = new System.Drawing.Point(92, 244);
             this.CPAlabel5.Name = "CPAlabel5";
             this.CPAlabel5.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel5.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel5.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel5.TabIndex = 264;
             this.CPAlabel5.Text = "CPA";
             this.CPAlabel4.AutoSize = true;
@@ -450,7 +450,7 @@ namespace OpticalSimulator
             this.CPAlabel4.Location = new System.Drawing.Point(92, 196);
             this.CPAlabel4.Name = "CPAlabel4";
             this.CPAlabel4.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel4.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel4.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel4.TabIndex = 263;
             this.CPAlabel4.Text = "CPA";
             this.CPAlabel3.AutoSize = true;
@@ -460,7 +460,7 @@ namespace OpticalSimulator
             this.CPAlabel3.Location = new System.Drawing.Point(92, 148);
             this.CPAlabel3.Name = "CPAlabel3";
             this.CPAlabel3.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel3.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel3.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel3.TabIndex = 262;
             this.CPAlabel3.Text = "CPA";
             this.CPAlabel2.AutoSize = true;
@@ -470,7 +470,7 @@ namespace OpticalSimulator
             this.CPAlabel2.Location = new System.Drawing.Point(92, 102);
             this.CPAlabel2.Name = "CPAlabel2";
             this.CPAlabel2.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel2.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel2.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel2.TabIndex = 261;
             this.CPAlabel2.Text = "CPA";
             this.CPAlabel1.AutoSize = true;
@@ -480,7 +480,7 @@ namespace OpticalSimulator
             this.CPAlabel1.Location = new System.Drawing.Point(92, 53);
             this.CPAlabel1.Name = "CPAlabel1";
             this.CPAlabel1.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CPAlabel1.Size = new System.Drawing.Size(35, this.cpa);
+            this.CPAlabel1.Size = new System.Drawing.Size(35, 13);
             this.CPAlabel1.TabIndex = 260;
             this.CPAlabel1.Text = "CPA";
             this.lblInter29.BackColor = System.Drawing.Color.Yellow;

@@ -790,7 +790,7 @@ namespace OpticalSimulator
             this.tabPage4.Name = "tabPage4";
             this.tabPage4.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage4.Size = new System.Drawing.Size(541, 428);
-            this.tabPage4.TabIndex = cpa;
+            this.tabPage4.TabIndex = 13;
             this.tabPage4.Text = "#14";
             this.tabPage4.UseVisualStyleBackColor = true;
             this.picBox13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;

@@ -11,10 +11,10 @@ namespace OpticalSimulator
     public partial class frmMain : System.Windows.Forms.Form
     {
         public const int LAYERNUM = 30;
-        /// <summary>Height of the CPA labels; MainOut divides the CPA sum by 13 as well.</summary>
+        /// <summary>Number of CPA passes: pass kk shifts the phase of each CPA layer by kk · π / cpa, and the passes are averaged.</summary>
         private int cpa = 13;
         /// <summary>Elementary charge [C].</summary>
-        private const double q = 1.60218e-19;
+        public const double q = 1.60218e-19;
 
         private enum MyStatus { Init, Main1stStart, Main1stEnd, Idle, IsMain, IsOption }
         /// <summary>Pages of tabControl4 in the order the designer adds them.</summary>

@@ -544,7 +544,7 @@ namespace OpticalSimulator
 		{
 			// Divides hc in J·m by the elementary charge and the wavelength in metres. For
 			// example, 500 nm gives about 2.48 eV.
-			return (1.98644277744E-25 / (1.60218E-19 * L * 1E-09));
+			return (1.98644277744E-25 / (frmMain.q * L * 1E-09));
 		}
 		#endregion
 
