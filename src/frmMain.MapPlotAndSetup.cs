@@ -107,13 +107,13 @@ namespace OpticalSimulator
                 ydiff = 250;
             }
 
-            double dygrad, gx, gy;
+            double dygrad, gx;
 
             // This finds the first multiple of ydiff at or above dy[0]. For dy from 300 to 1200 it
             // gives 400, with dygrad = 100.
-            int yng = (int)ydiff;
+            int yng = ydiff;
             while (dy[0] > yng) {
-                yng = yng + (int)ydiff;
+                yng = yng + ydiff;
             }
             dygrad = yng - dy[0];
 
@@ -127,7 +127,7 @@ namespace OpticalSimulator
                 g.DrawLine(Pens.Black, (int)gx, yy, (int)gx, yy + 3);
                 g.DrawString(yng.ToString(), ft, Brushes.Black, (int)gx - 10, yy + 5);
                 gx = gx + (yd / yran) * ydiff;
-                yng = yng + (int)ydiff;
+                yng = yng + ydiff;
             }
 
             yran = dx[n - 1] - dx[0];
@@ -164,7 +164,7 @@ namespace OpticalSimulator
             // This finds the first multiple of ydiff at or above dx[0], counting from zero.
             int ying = 0;
             while (dx[0] > ying) {
-                ying = ying + (int)ydiff;
+                ying = ying + ydiff;
             }
             dygrad = ying - dx[0];
 
@@ -175,7 +175,7 @@ namespace OpticalSimulator
                 g.DrawLine(Pens.Black, xm - 3, (int)gx, xm, (int)gx);
                 g.DrawString(ying.ToString(), ft, Brushes.Black, xm - 35, (int)gx - 5);
                 gx = gx + (yd / yran) * ydiff;
-                ying = ying + (int)ydiff;
+                ying = ying + ydiff;
             }
 
             //タイトルの記入

@@ -1,7 +1,5 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 
 namespace OpticalSimulator {
@@ -72,8 +70,6 @@ namespace OpticalSimulator {
 		//=========================================================================
 		private void frmMain_Load(System.Object sender, EventArgs e)
 		{
-			FileVersionInfo VersionInfo = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location);
-
 			//バージョンのセット
 			Text = "EQE analysis program";
 
