@@ -313,9 +313,8 @@ namespace OpticalSimulator
         private Label nkTLlabel1;
 
         /// <summary>
-        /// Static arrays shared with other code and not allocated in this form. They need LAYERNUM
-        /// elements before the form loads, and their contents outlive the dialog, including after
-        /// Cancel.
+        /// Static arrays shared with other code, LAYERNUM elements each. Their contents outlive the
+        /// dialog, including after Cancel.
         /// </summary>
         public static int[] inDataChoice = new int[frmMain.LAYERNUM];
         public static int[] cpaDataChoice = new int[frmMain.LAYERNUM];
